@@ -1,0 +1,137 @@
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
+{
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::javax.xml.bind.annotation.XmlAccessorType(value = global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "CD-HEADING", propOrder = new string[1] { "value" })]
+	public class CDHEADING : global::java.lang.Object, global::System.Runtime.Serialization.ISerializable, global::java.io.Serializable.__Interface
+	{
+        [global::javax.xml.bind.annotation.XmlValue]
+        protected internal string value;
+
+        [global::javax.xml.bind.annotation.XmlAttribute(name = "S", required = true)]
+        protected internal global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADINGschemes s;
+
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "SV", required = true)]
+        protected internal string sv;
+
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "SL")]
+        protected internal string sl;
+
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "DN")]
+        protected internal string dn;
+
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "L")]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(value = typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
+		[global::javax.xml.bind.annotation.XmlSchemaType(name = "language")]
+        protected internal string l;
+
+		[global::IKVM.Attributes.LineNumberTable(49)]
+		public CDHEADING() {
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(78)]
+		public virtual string getValue()
+		{
+			return value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 120, 130, 104 })]
+		public virtual void setValue(string value)
+		{
+			this.value = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(102)]
+		public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADINGschemes getS()
+		{
+			return s;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 114, 130, 104 })]
+		public virtual void setS(global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADINGschemes value)
+		{
+			s = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(126)]
+		public virtual string getSV()
+		{
+			return sv;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 108, 130, 104 })]
+		public virtual void setSV(string value)
+		{
+			sv = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(150)]
+		public virtual string getSL()
+		{
+			return sl;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 102, 130, 104 })]
+		public virtual void setSL(string value)
+		{
+			sl = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(174)]
+		public virtual string getDN()
+		{
+			return dn;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 96, 130, 104 })]
+		public virtual void setDN(string value)
+		{
+			dn = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 93, 130, 108, 135 })]
+		public virtual string getL()
+		{
+			if (l == null)
+			{
+				return "en";
+			}
+			return l;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 89, 130, 104 })]
+		public virtual void setL(string value)
+		{
+			l = value;
+		}
+
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext c)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected CDHEADING(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext c)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+		private const long serialVersionUID = 1L;
+
+
+
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(CDHEADING i)
+		{
+			global::java.io.Serializable v;
+			v.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return v;
+		}
+	}
+}

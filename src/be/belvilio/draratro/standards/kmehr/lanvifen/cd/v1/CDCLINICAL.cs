@@ -1,0 +1,106 @@
+using System.Runtime.CompilerServices;
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
+
+[global::System.Serializable]
+[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "CD-CLINICAL", "propOrder", new object[] { (byte)91, "value" } })]
+[global::IKVM.Attributes.Implements(new[] {
+    "java.io.Serializable"})]
+[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+public class CDCLINICAL : global::System.Runtime.Serialization.ISerializable, global::java.io.Serializable.__Interface
+{
+
+    [global::IKVM.Attributes.LineNumberTable(48)]
+    public CDCLINICAL()
+    {
+    }
+
+
+    [global::IKVM.Attributes.LineNumberTable(75)]
+    public virtual string getValue() => this.value;
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 121, 162, 104 }
+    )]
+    public virtual void setValue(string value) => this.value = value;
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 118, 162, 108, 135 }
+    )]
+    public virtual string getS() => this.s ?? "CD-CLINICAL";
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 114, 162, 104 }
+    )]
+    public virtual void setS(string value) => this.s = value;
+
+
+    [global::IKVM.Attributes.LineNumberTable(127)]
+    public virtual string getSV() => this.sv;
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 108, 162, 104 }
+    )]
+    public virtual void setSV(string value) => this.sv = value;
+
+
+    [global::IKVM.Attributes.LineNumberTable(151)]
+    public virtual string getDN() => this.dn;
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 102, 162, 104 }
+    )]
+    public virtual void setDN(string value) => this.dn = value;
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 99, 162, 108, 135 }
+    )]
+    public virtual string getL() => this.l ?? "en";
+
+
+    [global::IKVM.Attributes.LineNumberTable(
+        new byte[] { 159, 95, 162, 104 }
+    )]
+    public virtual void setL(string value) => this.l = value;
+
+
+    [global::IKVM.Attributes.HideFromJava]
+    public static implicit operator global::java.io.Serializable(CDCLINICAL i) => global::java.io.Serializable.Cast(i);
+
+
+    [global::IKVM.Attributes.HideFromJava]
+    [global::System.Security.SecurityCritical]
+    protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.writeObject((object)this, i);
+
+
+    [global::IKVM.Attributes.HideFromJava]
+    protected CDCLINICAL(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.readObject((object)this, i);
+
+
+    private const long serialVersionUID = 1L;
+
+    [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "S", "required", true })]
+    protected internal string s;
+
+    [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "SV", "required", true })]
+    protected internal string sv;
+
+    [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "DN" })]
+    protected internal string dn;
+
+    [global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "L" })]
+    [global::javax.xml.bind.annotation.XmlSchemaTypeAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "language" })]
+    [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] { (byte)99, "Ljavax/xml/bind/annotation/adapters/CollapsedStringAdapter, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;" } })]
+    protected internal string l;
+
+    [global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+    protected internal string value;
+
+    void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) => this.GetObjectData(p0, p1);
+}

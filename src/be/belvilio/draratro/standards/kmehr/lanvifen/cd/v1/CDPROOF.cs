@@ -1,0 +1,111 @@
+using System;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+
+using Object = java.lang.Object;
+using ISerializable = System.Runtime.Serialization.ISerializable;
+using Serializable = java.io.Serializable;
+
+
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
+{
+    [Serializable]
+    [XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+    [XmlType(name = "CD-PROOF", propOrder = new string[] {
+    "value"
+})]
+    public class CDPROOF : Object, Serializable.__Interface, ISerializable
+    {
+        private const long serialVersionUID = 1L;
+
+        [XmlValue]
+        protected internal string value;
+        [XmlAttribute(name = "S", required = true)]
+        protected internal CDPROOFschemes s;
+        [XmlAttribute(name = "SV", required = true)]
+        protected internal string sv;
+        [XmlAttribute(name = "SL")]
+        protected internal string sl;
+        [XmlAttribute(name = "DN")]
+        protected internal string dn;
+        [XmlAttribute(name = "L")]
+        [XmlJavaTypeAdapter(typeof(CollapsedStringAdapter))]
+        [XmlSchemaType(name = "language")]
+        protected internal string l;
+
+        public CDPROOF() { }
+
+        public virtual string getValue()
+        {
+            return value;
+        }
+        public virtual void setValue(string value)
+        {
+            this.value = value;
+        }
+        public virtual CDPROOFschemes getS()
+        {
+            return s;
+        }
+        public virtual void setS(CDPROOFschemes value)
+        {
+            s = value;
+        }
+        public virtual string getSV()
+        {
+            return sv;
+        }
+        public virtual void setSV(string value)
+        {
+            sv = value;
+        }
+        public virtual string getSL()
+        {
+            return sl;
+        }
+        public virtual void setSL(string value)
+        {
+            sl = value;
+        }
+        public virtual string getDN()
+        {
+            return dn;
+        }
+        public virtual void setDN(string value)
+        {
+            dn = value;
+        }
+        public virtual string getL()
+        {
+            if ((object)l == null)
+            {
+                return "en";
+            }
+            
+            return l;
+        }
+        public virtual void setL(string value)
+        {
+            l = value;
+        }
+
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        {
+            GetObjectData(p0, p1);
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected CDPROOF(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+			global::ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

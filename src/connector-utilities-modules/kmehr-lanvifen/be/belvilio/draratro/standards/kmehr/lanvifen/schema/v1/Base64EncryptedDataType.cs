@@ -1,0 +1,66 @@
+using System;
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
+{
+	[global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD"}})]
+	[global::javax.xml.bind.annotation.XmlTypeAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "Base64EncryptedDataType", "propOrder", new object[] {(byte)91, "cd", "base64EncryptedValue"}})]
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] {"java.io.Serializable"})]
+	public class Base64EncryptedDataType : global::java.lang.Object, global::System.Runtime.Serialization.ISerializable, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "required", true})]
+		protected internal global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONMETHOD cd;
+
+		[global::javax.xml.bind.annotation.XmlElementAttribute(new object[] {(byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Base64EncryptedValue", "required", true})]
+		protected internal global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Base64EncryptedValueType base64EncryptedValue;
+
+		[global::IKVM.Attributes.LineNumberTable(46)]
+		public Base64EncryptedDataType()
+		{
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(65)]
+		public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONMETHOD getCd()
+		{
+			return cd;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 123, 98, 104})]
+		public virtual void setCd(global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONMETHOD value)
+		{
+			cd = value;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(89)]
+		public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Base64EncryptedValueType getBase64EncryptedValue()
+		{
+			return base64EncryptedValue;
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 117, 98, 104})]
+		public virtual void setBase64EncryptedValue(global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.Base64EncryptedValueType value)
+		{
+			base64EncryptedValue = value;
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected Base64EncryptedDataType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security.Permissions;
+using be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.io;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+using javax.xml.datatype;
+using javax.xml.@namespace;
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
+{
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name="sexType", propOrder=new string[] { "cd"})]
+[Implements(new string[] {"java.io.Serializable"})]
+[System.Serializable]
+public class SexType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[XmlElement(required=true)]
+		protected internal CDSEX cd;
+
+		[LineNumberTable(new byte[]
+		{
+		159, 124, 98, 
+		104
+		})]
+		public virtual void setCd(CDSEX value)
+		{
+			this.cd = value;
+		}
+
+		[LineNumberTable(61)]
+		public virtual CDSEX getCd()
+		{
+			return this.cd;
+		}
+
+		[LineNumberTable(44)]
+		public SexType()
+		{
+		}
+
+		[HideFromJava]
+		public static implicit operator java.io.Serializable(SexType obj)
+		{
+			java.io.Serializable result = default(java.io.Serializable);
+			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			return result;
+		}
+
+		[System.Security.SecurityCritical, HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		[HideFromJava]
+		protected SexType(SerializationInfo info, StreamingContext context) : this()
+		{
+			ikvm.@internal.Serialization.readObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo param1, StreamingContext param2)
+		{
+			this.GetObjectData(param1, param2);
+		}
+	}
+}

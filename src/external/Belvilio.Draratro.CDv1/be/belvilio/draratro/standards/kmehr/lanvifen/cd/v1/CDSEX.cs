@@ -1,0 +1,138 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+using java.io;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+
+#pragma warning disable 1591
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
+{
+	[Serializable]
+	[Implements(new string[] { "java.io.Serializable" })]
+	[XmlAccessorType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] { (byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;", "FIELD" } })]
+	[XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "CD-SEX", "propOrder", new object[] { (byte)91, "value" } })]
+	public class CDSEX : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		[XmlValue(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
+		protected internal CDSEXvalues value;
+
+		[XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "S", "required", true })]
+		protected internal string s;
+
+		[XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "SV", "required", true })]
+		protected internal string sv;
+
+		[XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "DN" })]
+		protected internal string dn;
+
+		[XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "language" })]
+		[XmlJavaTypeAdapter(new object[] { (byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] { (byte)99, "Ljavax/xml/bind/annotation/adapters/CollapsedStringAdapter, IKVM/Java, Version=8/11/2/0, Culture=neutral, PublicKeyToken=13235d27fcbfff58;" } })]
+		[XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "L" })]
+		protected internal string l;
+
+		[LineNumberTable(48)]
+		public CDSEX()
+		{
+		}
+
+		[LineNumberTable(75)]
+		public virtual CDSEXvalues getValue()
+		{
+			return value;
+		}
+
+		[LineNumberTable(new byte[] { 159, 121, 162, 104 })]
+		public virtual void setValue(CDSEXvalues value)
+		{
+			this.value = value;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 118, 162, 108, 135
+		})]
+		public virtual string getS()
+		{
+			if (s == null)
+			{
+				return "CD-SEX";
+			}
+			return s;
+		}
+
+		[LineNumberTable(new byte[] { 159, 114, 162, 104 })]
+		public virtual void setS(string value)
+		{
+			s = value;
+		}
+
+		[LineNumberTable(127)]
+		public virtual string getSV()
+		{
+			return sv;
+		}
+
+		[LineNumberTable(new byte[] { 159, 108, 162, 104 })]
+		public virtual void setSV(string value)
+		{
+			sv = value;
+		}
+
+		[LineNumberTable(151)]
+		public virtual string getDN()
+		{
+			return dn;
+		}
+
+		[LineNumberTable(new byte[] { 159, 102, 162, 104 })]
+		public virtual void setDN(string value)
+		{
+			dn = value;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 99, 162, 108, 135
+		})]
+		public virtual string getL()
+		{
+			if (l == null)
+			{
+				return "en";
+			}
+			return l;
+		}
+
+		[LineNumberTable(new byte[] { 159, 95, 162, 104 })]
+		public virtual void setL(string value)
+		{
+			l = value;
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.writeObject((object)this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			this.GetObjectData(info, context);
+		}
+
+		[HideFromJava]
+		protected CDSEX(SerializationInfo info, StreamingContext context)
+		{
+			ikvm.@internal.Serialization.readObject((object)this, info);
+		}
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
+
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
+{
+	[Implements(new string[] { "java.io.Serializable" })]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "CD-EBIRTH-SPECIALVALUES", propOrder = new string[] { "value" })]
+	[Serializable]
+	public class CDEBIRTHSPECIALVALUES : java.lang.Object, ISerializable, java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		[XmlValue]
+		protected internal CDEBIRTHSPECIALVALUESvalues value;
+
+		[XmlAttribute(name = "S", required = true)]
+		protected internal string s;
+
+		[XmlAttribute(name = "SV", required = true)]
+		protected internal string sv;
+
+		[XmlAttribute(name = "DN")]
+		protected internal string dn;
+
+		[XmlSchemaType(name = "language")]
+		[XmlAttribute(name = "L")]
+		[XmlJavaTypeAdapter(typeof(CollapsedStringAdapter))]
+		protected internal string l;
+
+		[LineNumberTable(48)]
+		public CDEBIRTHSPECIALVALUES()
+		{
+		}
+
+		[LineNumberTable(75)]
+		public virtual CDEBIRTHSPECIALVALUESvalues getValue()
+		{
+			return value;
+		}
+
+		[LineNumberTable(new byte[] { 159, 121, 162, 104 })]
+		public virtual void setValue(CDEBIRTHSPECIALVALUESvalues value)
+		{
+			this.value = value;
+		}
+
+		[LineNumberTable(new byte[] { 159, 118, 162, 108, 135 })]
+		public virtual string getS()
+		{
+			return (s != null) ? s : "CD-EBIRTH-SPECIALVALUES";
+		}
+
+		[LineNumberTable(new byte[] { 159, 114, 162, 104 })]
+		public virtual void setS(string value)
+		{
+			s = value;
+		}
+
+		[LineNumberTable(127)]
+		public virtual string getSV()
+		{
+			return sv;
+		}
+
+		[LineNumberTable(new byte[] { 159, 108, 162, 104 })]
+		public virtual void setSV(string value)
+		{
+			sv = value;
+		}
+
+		[LineNumberTable(151)]
+		public virtual string getDN()
+		{
+			return dn;
+		}
+
+		[LineNumberTable(new byte[] { 159, 102, 162, 104 })]
+		public virtual void setDN(string value)
+		{
+			dn = value;
+		}
+
+		[LineNumberTable(new byte[] { 159, 99, 162, 108, 135 })]
+		public virtual string getL()
+		{
+			return (l != null) ? l : "en";
+		}
+
+		[LineNumberTable(new byte[] { 159, 95, 162, 104 })]
+		public virtual void setL(string value)
+		{
+			l = value;
+		}
+
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			ikvm.@internal.Serialization.writeObject((object)this, i);
+		}
+
+		[HideFromJava]
+		protected CDEBIRTHSPECIALVALUES(SerializationInfo i, StreamingContext v)
+		{
+			ikvm.@internal.Serialization.readObject((object)this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+	}
+}

@@ -5,6 +5,7 @@ using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind;
 using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
 
 
 namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1

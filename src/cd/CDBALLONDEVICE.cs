@@ -9,6 +9,7 @@ using ikvm.@internal;
 using java.io;
 using java.lang;
 using javax.xml.bind.annotation;
+using javax.xml.bind.annotation.adapters;
 
 namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 {

@@ -13,318 +13,318 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(44)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.LnkType createLnkType() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.LnkType();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.LnkType createLnkType() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.LnkType();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(52)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTION createCDTRANSACTION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTION createCDTRANSACTION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(60)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHEADING createCDHEADING() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHEADING();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADING createCDHEADING() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADING();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(68)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEM createCDITEM() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEM();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEM createCDITEM() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEM();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(76)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHCPARTY createCDHCPARTY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHCPARTY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHCPARTY createCDHCPARTY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHCPARTY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(84)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONACTOR createCDENCRYPTIONACTOR() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONACTOR();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONACTOR createCDENCRYPTIONACTOR() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONACTOR();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(92)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONMETHOD createCDENCRYPTIONMETHOD() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCRYPTIONMETHOD();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONMETHOD createCDENCRYPTIONMETHOD() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCRYPTIONMETHOD();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(100)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCONTENT createCDCONTENT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCONTENT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCONTENT createCDCONTENT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCONTENT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(108)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.LOCAL createLOCAL() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.LOCAL();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.LOCAL createLOCAL() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.LOCAL();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(116)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCONTACTPERSON createCDCONTACTPERSON() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCONTACTPERSON();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCONTACTPERSON createCDCONTACTPERSON() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCONTACTPERSON();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(124)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACKNOWLEDGMENT createCDACKNOWLEDGMENT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACKNOWLEDGMENT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDACKNOWLEDGMENT createCDACKNOWLEDGMENT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDACKNOWLEDGMENT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(132)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDADDRESS createCDADDRESS() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDADDRESS();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDADDRESS createCDADDRESS() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDADDRESS();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(140)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCERTAINTY createCDCERTAINTY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCERTAINTY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCERTAINTY createCDCERTAINTY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCERTAINTY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(148)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY createCDCOUNTRY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCOUNTRY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCOUNTRY createCDCOUNTRY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCOUNTRY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(156)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGORIGIN createCDMKGORIGIN() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGORIGIN();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGORIGIN createCDMKGORIGIN() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGORIGIN();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(164)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGREFERRER createCDMKGREFERRER() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGREFERRER();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGREFERRER createCDMKGREFERRER() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGREFERRER();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(172)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGADMISSION createCDMKGADMISSION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGADMISSION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGADMISSION createCDMKGADMISSION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGADMISSION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(180)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGDESTINATION createCDMKGDESTINATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGDESTINATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGDESTINATION createCDMKGDESTINATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGDESTINATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(188)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGDISCHARGE createCDMKGDISCHARGE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMKGDISCHARGE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGDISCHARGE createCDMKGDISCHARGE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMKGDISCHARGE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(196)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDECG createCDECG() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDECG();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDECG createCDECG() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDECG();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(204)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTER createCDENCOUNTER() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTER();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCOUNTER createCDENCOUNTER() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCOUNTER();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(212)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTERSAFETYISSUE createCDENCOUNTERSAFETYISSUE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDENCOUNTERSAFETYISSUE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCOUNTERSAFETYISSUE createCDENCOUNTERSAFETYISSUE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDENCOUNTERSAFETYISSUE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(220)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDEMERGENCYEVALUATION createCDEMERGENCYEVALUATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDEMERGENCYEVALUATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDEMERGENCYEVALUATION createCDEMERGENCYEVALUATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDEMERGENCYEVALUATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(228)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDERROR createCDERROR() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDERROR();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDERROR createCDERROR() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDERROR();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(236)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDERRORLANVIFEN createCDERRORLANVIFEN() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDERRORLANVIFEN();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDERRORLANVIFEN createCDERRORLANVIFEN() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDERRORLANVIFEN();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(244)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDWEEKDAY createCDWEEKDAY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDWEEKDAY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDWEEKDAY createCDWEEKDAY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDWEEKDAY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(252)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLEGALSERVICE createCDLEGALSERVICE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLEGALSERVICE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLEGALSERVICE createCDLEGALSERVICE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLEGALSERVICE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(260)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLE createCDLIFECYCLE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLIFECYCLE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLIFECYCLE createCDLIFECYCLE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLIFECYCLE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(268)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDAYPERIOD createCDDAYPERIOD() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDAYPERIOD();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDAYPERIOD createCDDAYPERIOD() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDAYPERIOD();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(276)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDREFSCOPE createCDREFSCOPE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDREFSCOPE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDREFSCOPE createCDREFSCOPE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDREFSCOPE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(284)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSEVERITY createCDSEVERITY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSEVERITY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSEVERITY createCDSEVERITY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSEVERITY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(292)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSEX createCDSEX() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSEX();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSEX createCDSEX() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSEX();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(300)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSITE createCDSITE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSITE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSITE createCDSITE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSITE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(308)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSTANDARD createCDSTANDARD() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDSTANDARD();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSTANDARD createCDSTANDARD() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSTANDARD();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(316)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMESSAGE createCDMESSAGE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMESSAGE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMESSAGE createCDMESSAGE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMESSAGE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(324)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTEMPORALITY createCDTEMPORALITY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTEMPORALITY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTEMPORALITY createCDTEMPORALITY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTEMPORALITY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(332)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTELECOM createCDTELECOM() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTELECOM();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTELECOM createCDTELECOM() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTELECOM();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(340)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDUNIT createCDUNIT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDUNIT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDUNIT createCDUNIT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDUNIT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(348)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTIMEUNIT createCDTIMEUNIT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTIMEUNIT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTIMEUNIT createCDTIMEUNIT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTIMEUNIT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(356)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCURRENCY createCDCURRENCY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCURRENCY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCURRENCY createCDCURRENCY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCURRENCY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(364)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDURGENCY createCDURGENCY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDURGENCY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDURGENCY createCDURGENCY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDURGENCY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(372)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINCAPACITY createCDINCAPACITY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINCAPACITY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINCAPACITY createCDINCAPACITY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINCAPACITY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(380)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINCAPACITYREASON createCDINCAPACITYREASON() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINCAPACITYREASON();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINCAPACITYREASON createCDINCAPACITYREASON() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINCAPACITYREASON();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(388)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCAREPATH createCDCAREPATH() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCAREPATH();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCAREPATH createCDCAREPATH() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCAREPATH();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(396)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCLINICALPLAN createCDCLINICALPLAN() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCLINICALPLAN();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCLINICALPLAN createCDCLINICALPLAN() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCLINICALPLAN();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(404)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILL createCDPATIENTWILL() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILL();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILL createCDPATIENTWILL() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILL();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(412)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILLRES createCDPATIENTWILLRES() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILLRES();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLRES createCDPATIENTWILLRES() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLRES();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(420)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILLHOSP createCDPATIENTWILLHOSP() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPATIENTWILLHOSP();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLHOSP createCDPATIENTWILLHOSP() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLHOSP();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(428)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPARAMETER createCDPARAMETER() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPARAMETER();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPARAMETER createCDPARAMETER() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPARAMETER();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(436)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTECHNICAL createCDTECHNICAL() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTECHNICAL();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTECHNICAL createCDTECHNICAL() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTECHNICAL();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(444)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.ICD createICD() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.ICD();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.ICD createICD() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.ICD();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(452)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.ICPC createICPC() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.ICPC();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.ICPC createICPC() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.ICPC();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(460)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCLINICAL createCDCLINICAL() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCLINICAL();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCLINICAL createCDCLINICAL() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCLINICAL();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(468)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMEDICATION createCDMEDICATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMEDICATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMEDICATION createCDMEDICATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMEDICATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(476)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGPRESENTATION createCDDRUGPRESENTATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGPRESENTATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGPRESENTATION createCDDRUGPRESENTATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGPRESENTATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(484)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGROUTE createCDDRUGROUTE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGROUTE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGROUTE createCDDRUGROUTE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGROUTE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(492)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDADMINISTRATIONUNIT createCDADMINISTRATIONUNIT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDADMINISTRATIONUNIT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDADMINISTRATIONUNIT createCDADMINISTRATIONUNIT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDADMINISTRATIONUNIT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(500)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPERIODICITY createCDPERIODICITY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPERIODICITY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPERIODICITY createCDPERIODICITY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPERIODICITY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(508)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINNCLUSTER createCDINNCLUSTER() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDINNCLUSTER();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINNCLUSTER createCDINNCLUSTER() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDINNCLUSTER();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(516)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGCNK createCDDRUGCNK() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDDRUGCNK();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGCNK createCDDRUGCNK() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDDRUGCNK();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(524)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINE createCDVACCINE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDVACCINE createCDVACCINE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDVACCINE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(532)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATION createCDVACCINEINDICATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDVACCINEINDICATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDVACCINEINDICATION createCDVACCINEINDICATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDVACCINEINDICATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(540)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDATC createCDATC() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDATC();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDATC createCDATC() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDATC();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(548)))]
@@ -398,8 +398,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(660)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLAB createCDLAB() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDLAB();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLAB createCDLAB() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDLAB();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(668)))]
@@ -458,8 +458,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(756)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMICROORGANISM createCDMICROORGANISM() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMICROORGANISM();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMICROORGANISM createCDMICROORGANISM() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMICROORGANISM();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(764)))]
@@ -468,88 +468,88 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(772)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTHERAPEUTICLINK createCDTHERAPEUTICLINK() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTHERAPEUTICLINK();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTHERAPEUTICLINK createCDTHERAPEUTICLINK() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTHERAPEUTICLINK();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(780)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPROOF createCDPROOF() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDPROOF();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPROOF createCDPROOF() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPROOF();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(788)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACCESSRIGHT createCDACCESSRIGHT() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDACCESSRIGHT();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDACCESSRIGHT createCDACCESSRIGHT() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDACCESSRIGHT();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(796)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTIONMAA createCDTRANSACTIONMAA() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTIONMAA();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONMAA createCDTRANSACTIONMAA() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONMAA();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(804)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMMAA createCDITEMMAA() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMMAA();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEMMAA createCDITEMMAA() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEMMAA();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(812)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAATYPE createCDMAATYPE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAATYPE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAATYPE createCDMAATYPE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAATYPE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(820)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAAREQUESTTYPE createCDMAAREQUESTTYPE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAAREQUESTTYPE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAAREQUESTTYPE createCDMAAREQUESTTYPE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAAREQUESTTYPE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(828)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAARESPONSETYPE createCDMAARESPONSETYPE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAARESPONSETYPE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAARESPONSETYPE createCDMAARESPONSETYPE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAARESPONSETYPE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(836)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAAREFUSALJUSTIFICATION createCDMAAREFUSALJUSTIFICATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAAREFUSALJUSTIFICATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAAREFUSALJUSTIFICATION createCDMAAREFUSALJUSTIFICATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAAREFUSALJUSTIFICATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(844)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAACOVERAGETYPE createCDMAACOVERAGETYPE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDMAACOVERAGETYPE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAACOVERAGETYPE createCDMAACOVERAGETYPE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDMAACOVERAGETYPE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(852)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4PARAGRAPH createCDCHAPTER4PARAGRAPH() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4PARAGRAPH();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4PARAGRAPH createCDCHAPTER4PARAGRAPH() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4PARAGRAPH();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(860)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4VERSE createCDCHAPTER4VERSE() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4VERSE();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4VERSE createCDCHAPTER4VERSE() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4VERSE();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(868)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4CATEGORY createCDCHAPTER4CATEGORY() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4CATEGORY();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4CATEGORY createCDCHAPTER4CATEGORY() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4CATEGORY();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(876)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4CRITERIA createCDCHAPTER4CRITERIA() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4CRITERIA();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4CRITERIA createCDCHAPTER4CRITERIA() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4CRITERIA();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(884)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4VERSESEQAPPENDIX createCDCHAPTER4VERSESEQAPPENDIX() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4VERSESEQAPPENDIX();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4VERSESEQAPPENDIX createCDCHAPTER4VERSESEQAPPENDIX() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4VERSESEQAPPENDIX();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(892)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4DOCUMENTSEQAPPENDIX createCDCHAPTER4DOCUMENTSEQAPPENDIX() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4DOCUMENTSEQAPPENDIX();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4DOCUMENTSEQAPPENDIX createCDCHAPTER4DOCUMENTSEQAPPENDIX() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4DOCUMENTSEQAPPENDIX();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(900)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4FORMALINTERPRETATION createCDCHAPTER4FORMALINTERPRETATION() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDCHAPTER4FORMALINTERPRETATION();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4FORMALINTERPRETATION createCDCHAPTER4FORMALINTERPRETATION() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCHAPTER4FORMALINTERPRETATION();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(908)))]
@@ -598,18 +598,18 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(980)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTIONREG createCDTRANSACTIONREG() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDTRANSACTIONREG();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONREG createCDTRANSACTIONREG() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONREG();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(988)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMREG createCDITEMREG() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDITEMREG();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEMREG createCDITEMREG() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDITEMREG();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(996)))]
-        public virtual global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHEADINGREG createCDHEADINGREG() {
-            return new global::be.belvilio.draratro.standards.kmehr.cd.v1.CDHEADINGREG();
+        public virtual global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADINGREG createCDHEADINGREG() {
+            return new global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDHEADINGREG();
         }
         
         [global::IKVM.Attributes.LineNumberTableAttribute(((ushort)(1004)))]

@@ -23,7 +23,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         protected internal string dn;
         
         [javax.xml.bind.annotation.XmlAttribute(Name="L")]
-        [javax.xml.bind.annotation.XmlJavaTypeAdapter(value=typeof(javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
+        [javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(value=typeof(javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
         [javax.xml.bind.annotation.XmlSchemaType(Name="language")]
         protected internal string l;
         

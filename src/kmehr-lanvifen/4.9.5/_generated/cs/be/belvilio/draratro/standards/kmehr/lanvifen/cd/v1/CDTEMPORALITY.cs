@@ -120,7 +120,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		protected internal string dn;
 
 		[global::javax.xml.bind.annotation.XmlAttribute(Name = "L")]
-		[global::javax.xml.bind.annotation.XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
 		[global::javax.xml.bind.annotation.XmlSchemaType(Name = "language")]
 		protected internal string l;
 	}

@@ -1,0 +1,111 @@
+// Stand-in for the Java class library (java.lang, java.lang.reflect) as IKVM exposes it to .NET:
+// only the members that the decompiled model classes of src/ use, written from those callers.
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace java.lang
+{
+    [System.Serializable]
+    public class Object
+    {
+    }
+
+    /// <summary>The java.lang.Class of a .NET type: one instance per type.</summary>
+    public sealed class Class
+    {
+        private static readonly ConcurrentDictionary<System.Type, Class> classes = new();
+
+        private Class(System.Type type) => Type = type;
+
+        internal System.Type Type { get; }
+
+        internal static Class of(System.Type type) => classes.GetOrAdd(type, t => new Class(t));
+
+        public override string ToString() => "class " + Type.FullName;
+    }
+
+    /// <summary>Base of the code lists: a constant with its Java name and ordinal.</summary>
+    [System.Serializable]
+    public abstract class Enum : Object
+    {
+        private static readonly ConcurrentDictionary<System.Type, List<Enum>> constants = new();
+
+        private readonly string enumName;
+        private readonly int enumOrdinal;
+
+        protected Enum(string name, int ordinal)
+        {
+            enumName = name;
+            enumOrdinal = ordinal;
+            List<Enum> list = constants.GetOrAdd(GetType(), _ => new List<Enum>());
+            lock (list) list.Add(this);
+        }
+
+        public string name() => enumName;
+
+        public int ordinal() => enumOrdinal;
+
+        public override string ToString() => enumName;
+
+        /// <summary>The constant of <paramref name="enumType"/> whose Java name is <paramref name="name"/>.</summary>
+        public static Enum valueOf(Class enumType, string name)
+        {
+            RuntimeHelpers.RunClassConstructor(enumType.Type.TypeHandle);
+            if (constants.TryGetValue(enumType.Type, out List<Enum> list))
+            {
+                lock (list)
+                {
+                    foreach (Enum constant in list)
+                    {
+                        if (constant.enumName == name) return constant;
+                    }
+                }
+            }
+            throw new IllegalArgumentException("No enum constant " + enumType.Type.FullName + "." + name);
+        }
+    }
+
+    public static class String
+    {
+        /// <summary>Java's <c>str.equals(obj)</c>.</summary>
+        public static bool instancehelper_equals(string str, object obj)
+        {
+            if (str == null) throw new System.NullReferenceException();
+            return obj is string other && string.Equals(str, other, System.StringComparison.Ordinal);
+        }
+    }
+
+    [System.Serializable]
+    public class Throwable : System.Exception
+    {
+        public Throwable(string message) : base(message) { }
+
+        /// <summary>Called by the decompiled code before each throw; does nothing here.</summary>
+        public static void __n350b49d78442d68bfb57f494() { }
+    }
+
+    [System.Serializable]
+    public class IllegalArgumentException : Throwable
+    {
+        public IllegalArgumentException(string message) : base(message) { }
+    }
+
+    [System.Serializable]
+    public sealed class Boolean : Object
+    {
+    }
+
+    [System.Serializable]
+    public sealed class Long : Object
+    {
+    }
+}
+
+namespace java.lang.reflect
+{
+    // The files import this namespace without using a type of it; a namespace exists only through a type.
+    internal static class NamespacePlaceholder
+    {
+    }
+}

@@ -1,0 +1,72 @@
+namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
+{
+	[global::System.Serializable]
+	[global::javax.xml.bind.annotation.XmlType(name="headingType", propOrder=new string[]{"ids", "cds", "headingsAndItemsAndTexts"})]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
+	public class HeadingType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		
+		private const long serialVersionUID = 1L;
+		
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/lanvifen/id/v1/IDKMEHR;>;")]
+		[global::javax.xml.bind.annotation.XmlElement(name="id")]
+		protected internal global::java.util.List ids;
+		
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/lanvifen/cd/v1/CDHEADING;>;")]
+		[global::javax.xml.bind.annotation.XmlElement(name="cd")]
+		protected internal global::java.util.List cds;
+		
+		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/Object;>;")]
+		[global::javax.xml.bind.annotation.XmlElement(name="heading", type=typeof(global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.HeadingType))]
+		[global::javax.xml.bind.annotation.XmlElement(name="item", type=typeof(global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.ItemType))]
+		[global::javax.xml.bind.annotation.XmlElement(name="text", type=typeof(global::be.belvilio.draratro.standards.kmehr.lanvifen.dt.v1.TextType))]
+		[global::javax.xml.bind.annotation.XmlElement(name="text-with-layout", type=typeof(global::be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1.TextWithLayoutType))]
+		protected internal global::java.util.List headingsAndItemsAndTexts;
+		
+		public HeadingType()
+		{
+		}
+		
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/lanvifen/id/v1/IDKMEHR;>;")]
+		public virtual global::java.util.List getIds()
+		{
+			if (ids == null)
+			{
+				ids = new global::java.util.ArrayList();
+			}
+			return ids;
+		}
+		
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/lanvifen/cd/v1/CDHEADING;>;")]
+		public virtual global::java.util.List getCds()
+		{
+			if (cds == null)
+			{
+				cds = new global::java.util.ArrayList();
+			}
+			return cds;
+		}
+		
+		[global::IKVM.Attributes.Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
+		public virtual global::java.util.List getHeadingsAndItemsAndTexts()
+		{
+			if (headingsAndItemsAndTexts == null)
+			{
+				headingsAndItemsAndTexts = new global::java.util.ArrayList();
+			}
+			return headingsAndItemsAndTexts;
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		public static implicit operator global::java.io.Serializable(HeadingType i) => i == null ? default(global::java.io.Serializable) : global::java.io.Serializable.Cast(i);
+		
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.writeObject(this, info);
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => GetObjectData(info, context);
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected HeadingType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => global::ikvm.@internal.Serialization.readObject(this, info);
+	}
+}

@@ -3,6 +3,7 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 
 namespace java.lang
 {
@@ -11,8 +12,9 @@ namespace java.lang
     {
     }
 
-    /// <summary>The java.lang.Class of a .NET type: one instance per type.</summary>
-    public sealed class Class
+    /// <summary>The java.lang.Class of a .NET type: one instance per type (also once serialized and read back).</summary>
+    [System.Serializable]
+    public sealed class Class : ISerializable
     {
         private static readonly ConcurrentDictionary<System.Type, Class> classes = new();
 
@@ -23,11 +25,16 @@ namespace java.lang
         internal static Class of(System.Type type) => classes.GetOrAdd(type, t => new Class(t));
 
         public override string ToString() => "class " + Type.FullName;
+
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => ConstantReference.write(info, Type, null);
     }
 
-    /// <summary>Base of the code lists: a constant with its Java name and ordinal.</summary>
+    /// <summary>
+    /// Base of the code lists: a constant with its Java name and ordinal. It is serialized as its class and
+    /// name, and read back as the existing constant.
+    /// </summary>
     [System.Serializable]
-    public abstract class Enum : Object
+    public abstract class Enum : Object, ISerializable
     {
         private static readonly ConcurrentDictionary<System.Type, List<Enum>> constants = new();
 
@@ -63,6 +70,41 @@ namespace java.lang
                 }
             }
             throw new IllegalArgumentException("No enum constant " + enumType.Type.FullName + "." + name);
+        }
+
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => ConstantReference.write(info, GetType(), enumName);
+    }
+
+    /// <summary>What a serialized Class or Enum constant is read back as: it resolves to the existing instance.</summary>
+    [System.Serializable]
+    internal sealed class ConstantReference : IObjectReference, ISerializable
+    {
+        private readonly string typeName;
+        private readonly string constantName;
+
+        private ConstantReference(SerializationInfo info, StreamingContext context)
+        {
+            typeName = info.GetString("class");
+            constantName = info.GetString("name");
+        }
+
+        internal static void write(SerializationInfo info, System.Type type, string constantName)
+        {
+            info.SetType(typeof(ConstantReference));
+            info.AddValue("class", type.AssemblyQualifiedName);
+            info.AddValue("name", constantName);
+        }
+
+        public object GetRealObject(StreamingContext context)
+        {
+            Class type = Class.of(System.Type.GetType(typeName, throwOnError: true));
+            return constantName == null ? type : Enum.valueOf(type, constantName);
+        }
+
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            info.AddValue("class", typeName);
+            info.AddValue("name", constantName);
         }
     }
 

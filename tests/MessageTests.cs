@@ -4,8 +4,8 @@ using javax.xml.bind;
 using Xunit;
 using CdFactory = be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.ObjectFactory;
 using IdFactory = be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.ObjectFactory;
-using cd = be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
-using id = be.belvilio.draratro.standards.kmehr.lanvifen.id.v1;
+using Cd = be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
+using Id = be.belvilio.draratro.standards.kmehr.lanvifen.id.v1;
 
 namespace Kmehr.Lanvifen.Tests;
 
@@ -25,11 +25,11 @@ public class MessageTests
         Kmehrmessage message = schema.createKmehrmessage();
         HeaderType header = schema.createHeaderType();
         StandardType standard = schema.createStandardType();
-        cd.CDSTANDARD version = cds.createCDSTANDARD();
+        Cd.CDSTANDARD version = cds.createCDSTANDARD();
         version.setValue("20240301");
         standard.setCd(version);
         header.setStandard(standard);
-        id.IDKMEHR messageId = ids.createIDKMEHR();
+        Id.IDKMEHR messageId = ids.createIDKMEHR();
         messageId.setValue("71071.1");
         header.getIds().add(messageId);
         SenderType sender = schema.createSenderType();
@@ -49,32 +49,32 @@ public class MessageTests
         patient.getFirstnames().add("Anna");
         patient.setFamilyname("Janssens");
         SexType sex = schema.createSexType();
-        cd.CDSEX sexCode = cds.createCDSEX();
-        sexCode.setValue(cd.CDSEXvalues.fromValue("female"));
+        Cd.CDSEX sexCode = cds.createCDSEX();
+        sexCode.setValue(Cd.CDSEXvalues.fromValue("female"));
         sex.setCd(sexCode);
         patient.setSex(sex);
         folder.setPatient(patient);
 
         TransactionType transaction = schema.createTransactionType();
-        cd.CDTRANSACTION transactionCode = cds.createCDTRANSACTION();
-        transactionCode.setS(cd.CDTRANSACTIONschemes.fromValue("CD-TRANSACTION"));
+        Cd.CDTRANSACTION transactionCode = cds.createCDTRANSACTION();
+        transactionCode.setS(Cd.CDTRANSACTIONschemes.fromValue("CD-TRANSACTION"));
         transactionCode.setValue("contactreport");
         transaction.getCds().add(transactionCode);
         transaction.setIscomplete(true);
 
         HeadingType heading = schema.createHeadingType();
-        cd.CDHEADING headingCode = cds.createCDHEADING();
-        headingCode.setValue(cd.CDHEADINGvalues.fromValue("assessment").value());
+        Cd.CDHEADING headingCode = cds.createCDHEADING();
+        headingCode.setValue(Cd.CDHEADINGvalues.fromValue("assessment").value());
         heading.getCds().add(headingCode);
         transaction.getHeadingsAndItemsAndTexts().add(heading);
 
         ItemType item = schema.createItemType();
-        cd.CDITEM itemCode = cds.createCDITEM();
-        itemCode.setS(cd.CDITEMschemes.fromValue("CD-ITEM"));
+        Cd.CDITEM itemCode = cds.createCDITEM();
+        itemCode.setS(Cd.CDITEMschemes.fromValue("CD-ITEM"));
         itemCode.setValue("problem");
         item.getCds().add(itemCode);
         ContentType content = schema.createContentType();
-        cd.CDCONTENT contentCode = cds.createCDCONTENT();
+        Cd.CDCONTENT contentCode = cds.createCDCONTENT();
         contentCode.setValue("J45");
         content.getCds().add(contentCode);
         item.getContents().add(content);
@@ -88,8 +88,8 @@ public class MessageTests
     internal static void AssertMessage(Kmehrmessage message)
     {
         HeaderType header = message.getHeader();
-        Assert.Equal("20240301", ((cd.CDSTANDARD)header.getStandard().getCd()).getValue());
-        Assert.Equal("71071.1", ((id.IDKMEHR)header.getIds().get(0)).getValue());
+        Assert.Equal("20240301", ((Cd.CDSTANDARD)header.getStandard().getCd()).getValue());
+        Assert.Equal("71071.1", ((Id.IDKMEHR)header.getIds().get(0)).getValue());
         Assert.Equal("Peeters", ((HcpartyType)header.getSender().getHcparties().get(0)).getFamilyname());
         Assert.Equal(1, header.getRecipients().size());
         Assert.Equal("hub", ((HcpartyType)((RecipientType)header.getRecipients().get(0)).getHcparties().get(0)).getName());
@@ -98,23 +98,23 @@ public class MessageTests
         PersonType patient = folder.getPatient();
         Assert.Equal("Anna", patient.getFirstnames().get(0));
         Assert.Equal("Janssens", patient.getFamilyname());
-        Assert.Same(cd.CDSEXvalues.FEMALE, patient.getSex().getCd().getValue());
+        Assert.Same(Cd.CDSEXvalues.FEMALE, patient.getSex().getCd().getValue());
 
         TransactionType transaction = (TransactionType)folder.getTransactions().get(0);
-        var transactionCode = (cd.CDTRANSACTION)transaction.getCds().get(0);
-        Assert.Same(cd.CDTRANSACTIONschemes.CD_TRANSACTION, transactionCode.getS());
+        var transactionCode = (Cd.CDTRANSACTION)transaction.getCds().get(0);
+        Assert.Same(Cd.CDTRANSACTIONschemes.CD_TRANSACTION, transactionCode.getS());
         Assert.Equal("contactreport", transactionCode.getValue());
         Assert.True(transaction.isIscomplete());
         Assert.False(transaction.isIsvalidated());
 
         var heading = (HeadingType)transaction.getHeadingsAndItemsAndTexts().get(0);
-        Assert.Equal("assessment", ((cd.CDHEADING)heading.getCds().get(0)).getValue());
+        Assert.Equal("assessment", ((Cd.CDHEADING)heading.getCds().get(0)).getValue());
         var item = (ItemType)heading.getHeadingsAndItemsAndTexts().get(0);
-        var itemCode = (cd.CDITEM)item.getCds().get(0);
-        Assert.Same(cd.CDITEMschemes.CD_ITEM, itemCode.getS());
+        var itemCode = (Cd.CDITEM)item.getCds().get(0);
+        Assert.Same(Cd.CDITEMschemes.CD_ITEM, itemCode.getS());
         Assert.Equal("problem", itemCode.getValue());
         var content = (ContentType)item.getContents().get(0);
-        Assert.Equal("J45", ((cd.CDCONTENT)content.getCds().get(0)).getValue());
+        Assert.Equal("J45", ((Cd.CDCONTENT)content.getCds().get(0)).getValue());
     }
 
     [Fact]

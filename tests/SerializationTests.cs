@@ -2,7 +2,7 @@ using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1;
 using Xunit;
-using cd = be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
+using Cd = be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1;
 
 namespace Kmehr.Lanvifen.Tests;
 
@@ -24,8 +24,8 @@ public class SerializationTests
         var folder = (FolderType)message.getFolders().get(0);
         var transaction = (TransactionType)folder.getTransactions().get(0);
         var second = new ObjectFactory().createItemType();
-        var secondCode = new cd.ObjectFactory().createCDITEM();
-        secondCode.setS(cd.CDITEMschemes.fromValue("CD-ITEM-EBIRTH"));
+        var secondCode = new Cd.ObjectFactory().createCDITEM();
+        secondCode.setS(Cd.CDITEMschemes.fromValue("CD-ITEM-EBIRTH"));
         secondCode.setValue("weight");
         second.getCds().add(secondCode);
         transaction.getHeadingsAndItemsAndTexts().add(second);
@@ -36,8 +36,8 @@ public class SerializationTests
         MessageTests.AssertMessage(copy);
         var items = ((TransactionType)((FolderType)copy.getFolders().get(0)).getTransactions().get(0)).getHeadingsAndItemsAndTexts();
         Assert.Equal(2, items.size());
-        var copiedCode = (cd.CDITEM)((ItemType)items.get(1)).getCds().get(0);
-        Assert.Same(cd.CDITEMschemes.CD_ITEM_EBIRTH, copiedCode.getS());
+        var copiedCode = (Cd.CDITEM)((ItemType)items.get(1)).getCds().get(0);
+        Assert.Same(Cd.CDITEMschemes.CD_ITEM_EBIRTH, copiedCode.getS());
         Assert.Equal("weight", copiedCode.getValue());
     }
 

@@ -24,13 +24,11 @@ namespace java.lang
 
         internal static Class of(System.Type type) => classes.GetOrAdd(type, t => new Class(t));
 
-        public override string ToString() => "class " + Type.FullName;
-
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => ConstantReference.write(info, Type, null);
     }
 
     /// <summary>
-    /// Base of the code lists: a constant with its Java name and ordinal. It is serialized as its class and
+    /// Base of the code lists: a constant with its Java name. It is serialized as its class and
     /// name, and read back as the existing constant.
     /// </summary>
     [System.Serializable]
@@ -39,21 +37,15 @@ namespace java.lang
         private static readonly ConcurrentDictionary<System.Type, List<Enum>> constants = new();
 
         private readonly string enumName;
-        private readonly int enumOrdinal;
 
         protected Enum(string name, int ordinal)
         {
             enumName = name;
-            enumOrdinal = ordinal;
             List<Enum> list = constants.GetOrAdd(GetType(), _ => new List<Enum>());
             lock (list) list.Add(this);
         }
 
         public string name() => enumName;
-
-        public int ordinal() => enumOrdinal;
-
-        public override string ToString() => enumName;
 
         /// <summary>The constant of <paramref name="enumType"/> whose Java name is <paramref name="name"/>.</summary>
         public static Enum valueOf(Class enumType, string name)

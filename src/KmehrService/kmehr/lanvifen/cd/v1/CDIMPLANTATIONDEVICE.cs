@@ -3,7 +3,7 @@ using System;
 namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
 	[Serializable]
 	[javax.xml.bind.annotation.XmlType(Name=@"CD-IMPLANTATION-DEVICE", PropOrder=new string[] {@"value"})]
-	[javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.FIELD)]
+	[javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	public class CDIMPLANTATIONDEVICE : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;

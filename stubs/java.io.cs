@@ -4,9 +4,9 @@ namespace java.io
 {
     public struct Serializable
     {
-        public object __n419d09ce27d40ccf8a2fb2a7;
+        public object __ref;
 
-        public Serializable(object obj) => __n419d09ce27d40ccf8a2fb2a7 = obj;
+        public Serializable(object obj) => __ref = obj;
 
         public static Serializable Cast(object obj) => new Serializable(obj);
 

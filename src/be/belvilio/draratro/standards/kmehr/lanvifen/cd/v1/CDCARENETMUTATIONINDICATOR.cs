@@ -107,7 +107,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator global::java.io.Serializable(CDCARENETMUTATIONINDICATOR i)
 		{
 			global::java.io.Serializable __dummyCastVariable0 = default(global::java.io.Serializable);
-			__dummyCastVariable0.__n419d09ce27d40ccf8a2fb2a7 = i;
+			__dummyCastVariable0.__ref = i;
 			return __dummyCastVariable0;
 		}
 		

@@ -106,7 +106,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator Serializable(CDCHAPTER4PARAGRAPH i)
 		{
 			Serializable value;
-			value.__n419d09ce27d40ccf8a2fb2a7 = i;
+			value.__ref = i;
 			return value;
 		}
 

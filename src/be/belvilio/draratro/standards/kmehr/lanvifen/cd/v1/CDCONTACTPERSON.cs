@@ -146,7 +146,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         public static implicit operator global::java.io.Serializable(CDCONTACTPERSON i)
         {
             global::java.io.Serializable instance;
-            instance.__n419d09ce27d40ccf8a2fb2a7 = i;
+            instance.__ref = i;
             return instance;
         }
         [global::System.Security.SecurityCritical()]

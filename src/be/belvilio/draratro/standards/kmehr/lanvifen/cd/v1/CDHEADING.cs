@@ -130,7 +130,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator global::java.io.Serializable(CDHEADING i)
 		{
 			global::java.io.Serializable v;
-			v.__n419d09ce27d40ccf8a2fb2a7 = i;
+			v.__ref = i;
 			return v;
 		}
 	}

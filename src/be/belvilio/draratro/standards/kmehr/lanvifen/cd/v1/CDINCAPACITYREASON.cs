@@ -106,7 +106,7 @@ public class CDINCAPACITYREASON : global::java.lang.Object, global::java.io.Seri
     public static implicit operator java.io.Serializable(CDINCAPACITYREASON i)
     {
         java.io.Serializable v;
-        v.__n419d09ce27d40ccf8a2fb2a7 = i;
+        v.__ref = i;
         return v;
     }
 

@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDMAAREFUSALJUSTIFICATION instance)
 		{
 			java.io.Serializable wrapper;
-			wrapper.__n419d09ce27d40ccf8a2fb2a7 = instance;
+			wrapper.__ref = instance;
 			return wrapper;
 		}
 

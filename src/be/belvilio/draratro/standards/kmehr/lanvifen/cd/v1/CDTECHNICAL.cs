@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator Serializable(CDTECHNICAL i)
 		{
 			Serializable result = default(Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

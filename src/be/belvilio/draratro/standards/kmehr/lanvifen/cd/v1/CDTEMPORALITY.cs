@@ -95,7 +95,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTEMPORALITY i)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = (CDTEMPORALITY)i;
+			result.__ref = (CDTEMPORALITY)i;
 			return result;
 		}
 

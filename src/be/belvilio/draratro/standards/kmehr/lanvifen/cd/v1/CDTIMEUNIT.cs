@@ -103,7 +103,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTIMEUNIT i)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = (CDTIMEUNIT)i;
+			result.__ref = (CDTIMEUNIT)i;
 			return result;
 		}
 

@@ -83,7 +83,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 		public static implicit operator global::java.io.Serializable(IDINSURANCE i)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
 		}
 

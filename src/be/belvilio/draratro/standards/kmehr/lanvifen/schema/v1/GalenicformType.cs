@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
         public static implicit operator java.io.Serializable(GalenicformType i)
         {
             java.io.Serializable serializable;
-            serializable.__n419d09ce27d40ccf8a2fb2a7 = i;
+            serializable.__ref = i;
             return serializable;
         }
 

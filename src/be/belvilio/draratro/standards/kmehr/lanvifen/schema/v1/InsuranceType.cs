@@ -221,7 +221,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 		public static implicit operator java.io.Serializable(InsuranceType i)
 		{
 			java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -119,7 +119,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 		public static implicit operator Serializable(LocationBirthPlaceType i)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

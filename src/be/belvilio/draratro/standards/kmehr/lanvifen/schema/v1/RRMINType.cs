@@ -65,7 +65,7 @@ public class RRMINType : java.lang.Object, java.io.Serializable.__Interface, ISe
 		public static implicit operator java.io.Serializable(RRMINType obj)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

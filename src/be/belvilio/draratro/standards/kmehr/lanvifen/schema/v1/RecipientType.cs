@@ -66,7 +66,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 		public static implicit operator Serializable(RecipientType obj)
 		{
 			Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

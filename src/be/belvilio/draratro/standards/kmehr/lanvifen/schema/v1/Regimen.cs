@@ -60,7 +60,7 @@ public class Regimen : java.lang.Object, java.io.Serializable.__Interface, ISeri
 		public static implicit operator java.io.Serializable(Regimen obj)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

@@ -83,7 +83,7 @@ public class RenewalType : java.lang.Object, java.io.Serializable.__Interface, I
 		public static implicit operator java.io.Serializable(RenewalType obj)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

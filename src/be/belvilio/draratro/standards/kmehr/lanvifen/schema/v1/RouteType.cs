@@ -48,7 +48,7 @@ public class RouteType : java.lang.Object, java.io.Serializable.__Interface, ISe
 		public static implicit operator java.io.Serializable(RouteType obj)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

@@ -47,7 +47,7 @@ public class SenderType : java.lang.Object, java.io.Serializable.__Interface, IS
 		public static implicit operator java.io.Serializable(SenderType obj)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = obj;
+			result.__ref = obj;
 			return result;
 		}
 

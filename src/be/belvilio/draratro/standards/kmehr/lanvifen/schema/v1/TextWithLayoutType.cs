@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 		public static implicit operator global::java.io.Serializable(TextWithLayoutType i)
         {
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-            result.__n419d09ce27d40ccf8a2fb2a7 = i;
+            result.__ref = i;
             return result;
 		}
 

@@ -106,9 +106,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static implicit operator global::java.io.Serializable(CDCARENETINSURANCYSTATUS i)
 		{
-			global::java.io.Serializable __dummyCastVariable0 = default(global::java.io.Serializable);
-			__dummyCastVariable0.__ref = i;
-			return __dummyCastVariable0;
+			global::java.io.Serializable result = default(global::java.io.Serializable);
+			result.__ref = i;
+			return result;
 		}
 		
 		[global::System.Security.SecurityCriticalAttribute()]

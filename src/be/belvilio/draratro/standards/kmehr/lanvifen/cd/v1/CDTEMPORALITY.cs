@@ -95,7 +95,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTEMPORALITY i)
 		{
 			java.io.Serializable result;
-			result.__ref = (CDTEMPORALITY)i;
+			result.__ref = i;
 			return result;
 		}
 

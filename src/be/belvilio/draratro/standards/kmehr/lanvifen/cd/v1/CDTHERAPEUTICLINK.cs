@@ -103,7 +103,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTHERAPEUTICLINK i)
 		{
 			java.io.Serializable result;
-			result.__ref = (CDTHERAPEUTICLINK)i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -125,7 +125,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTRANSACTIONLANVIFEN CDTRANSACTIONLANVIFEN)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__ref = (object)CDTRANSACTIONLANVIFEN;
+			result.__ref = CDTRANSACTIONLANVIFEN;
 			return result;
 		}
 

@@ -125,7 +125,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		public static implicit operator java.io.Serializable(CDTRANSACTIONMAA CDTRANSACTIONMAA)
 		{
 			java.io.Serializable result = default(java.io.Serializable);
-			result.__ref = (object)CDTRANSACTIONMAA;
+			result.__ref = CDTRANSACTIONMAA;
 			return result;
 		}
 

@@ -101,8 +101,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
           System.Runtime.Serialization.StreamingContext v) => ikvm.@internal.Serialization.writeObject(this, i);
 
         void System.Runtime.Serialization.ISerializable.GetObjectData(
-          System.Runtime.Serialization.SerializationInfo p0,
-          System.Runtime.Serialization.StreamingContext p1) => GetObjectData(p0, p1);
+          System.Runtime.Serialization.SerializationInfo info,
+          System.Runtime.Serialization.StreamingContext context) => GetObjectData(info, context);
 
         [IKVM.Attributes.HideFromJavaAttribute]
         protected CDADDRESS(
@@ -506,8 +506,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
           System.Runtime.Serialization.StreamingContext v) => ikvm.@internal.Serialization.writeObject(this, i);
 
         void System.Runtime.Serialization.ISerializable.GetObjectData(
-          System.Runtime.Serialization.SerializationInfo p0,
-          System.Runtime.Serialization.StreamingContext p1) => GetObjectData(p0, p1);
+          System.Runtime.Serialization.SerializationInfo info,
+          System.Runtime.Serialization.StreamingContext context) => GetObjectData(info, context);
 
         [IKVM.Attributes.HideFromJavaAttribute]
         protected CDADMINISTRATIONUNIT(
@@ -654,8 +654,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
           System.Runtime.Serialization.StreamingContext v) => ikvm.@internal.Serialization.writeObject(this, i);
 
         void System.Runtime.Serialization.ISerializable.GetObjectData(
-          System.Runtime.Serialization.SerializationInfo p0,
-          System.Runtime.Serialization.StreamingContext p1) => GetObjectData(p0, p1);
+          System.Runtime.Serialization.SerializationInfo info,
+          System.Runtime.Serialization.StreamingContext context) => GetObjectData(info, context);
 
         [IKVM.Attributes.HideFromJavaAttribute]
         protected CDATC(

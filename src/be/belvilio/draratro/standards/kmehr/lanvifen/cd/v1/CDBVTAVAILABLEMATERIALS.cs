@@ -113,9 +113,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         }
         
         [IKVM.Attributes.HideFromJava]
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
         
         [IKVM.Attributes.HideFromJava]

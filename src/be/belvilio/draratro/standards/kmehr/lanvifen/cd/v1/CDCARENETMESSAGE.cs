@@ -118,9 +118,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			global::ikvm.@internal.Serialization.writeObject((object)(this), (global::System.Runtime.Serialization.SerializationInfo)i);
 		}
 		
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]

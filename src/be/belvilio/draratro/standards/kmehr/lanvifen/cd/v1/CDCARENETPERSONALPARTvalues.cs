@@ -43,8 +43,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
         [Signature("(Ljava/lang/String;)V")]
         [LineNumberTable(new byte[] { 159, 132, 162, 107, 104 })]
-        private CDCARENETPERSONALPARTvalues(string p0, int p1, string value)
-            : base(p0, p1)
+        private CDCARENETPERSONALPARTvalues(string name, int ordinal, string value)
+            : base(name, ordinal)
         {
             this.stringValue = value;
             GC.KeepAlive(this);

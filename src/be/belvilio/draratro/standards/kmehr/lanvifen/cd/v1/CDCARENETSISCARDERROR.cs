@@ -97,14 +97,14 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo p0, StreamingContext p1)
-            => Serialization.writeObject(this, p0);
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+            => Serialization.writeObject(this, info);
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) => GetObjectData(p0, p1);
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => GetObjectData(info, context);
 
         [HideFromJava]
-        protected CDCARENETSISCARDERROR(SerializationInfo p0, StreamingContext p1)
+        protected CDCARENETSISCARDERROR(SerializationInfo info, StreamingContext context)
             : base()
-            => Serialization.readObject(this, p0);
+            => Serialization.readObject(this, info);
     }
 }

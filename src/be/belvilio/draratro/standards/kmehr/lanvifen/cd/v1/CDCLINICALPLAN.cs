@@ -102,5 +102,5 @@ public class CDCLINICALPLAN : global::System.Runtime.Serialization.ISerializable
     [global::javax.xml.bind.annotation.XmlValueAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlValue;" })]
     protected internal be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCLINICALPLANvalues value;
 
-    void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) => this.GetObjectData(p0, p1);
+    void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) => this.GetObjectData(info, context);
 }

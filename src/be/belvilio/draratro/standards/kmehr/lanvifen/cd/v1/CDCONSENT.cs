@@ -151,9 +151,9 @@ public class CDCONSENT : java.lang.Object, java.io.Serializable.__Interface, ISe
         Serialization.writeObject(this, i);
     }
 
-    void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+    void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        GetObjectData(p0, p1);
+        GetObjectData(info, context);
     }
 
     [HideFromJava]

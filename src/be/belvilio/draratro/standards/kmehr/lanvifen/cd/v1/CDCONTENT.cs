@@ -109,8 +109,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1 {
         protected virtual void GetObjectData(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext v) {
             ikvm.@internal.Serialization.writeObject(this, i);
         }
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
-            GetObjectData(p0, p1);
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            GetObjectData(info, context);
         }
         [IKVM.Attributes.HideFromJava]
         protected CDCONTENT(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext v) {

@@ -141,9 +141,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		}
 
 
-        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
 

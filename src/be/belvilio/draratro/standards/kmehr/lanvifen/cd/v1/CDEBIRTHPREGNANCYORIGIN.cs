@@ -76,8 +76,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1) {
-            this.GetObjectData(p0, p1);
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) {
+            this.GetObjectData(info, context);
         }
 		
 		protected CDEBIRTHPREGNANCYORIGIN(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)

@@ -110,9 +110,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			ikvm.@internal.Serialization.readObject((object)this, i);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 	}
 }

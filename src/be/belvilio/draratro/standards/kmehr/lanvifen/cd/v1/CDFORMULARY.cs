@@ -112,8 +112,8 @@ public class CDFORMULARY : Object, java.io.Serializable.__Interface, ISerializab
 		ikvm.@internal.Serialization.readObject(this, i);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(p0, p1);
+		GetObjectData(info, context);
 	}
 }

@@ -106,9 +106,9 @@ public class CDGALENICFORM : Object, java.io.Serializable.__Interface, ISerializ
 		ikvm.@internal.Serialization.writeObject(this, i);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(p0, p1);
+		GetObjectData(info, context);
 	}
 
 	[HideFromJava]

@@ -125,8 +125,8 @@ public class CDHCPARTY : Object, java.io.Serializable.__Interface, ISerializable
 		ikvm.@internal.Serialization.readObject(this, i);
 	}
 
-	void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+	void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 	{
-		GetObjectData(p0, p1);
+		GetObjectData(info, context);
 	}
 }

@@ -117,9 +117,9 @@ public class CDINCAPACITYREASON : global::java.lang.Object, global::java.io.Seri
         global::ikvm.@internal.Serialization.writeObject(this, i);
     }
 
-    void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+    void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
     {
-        this.GetObjectData(p0, p1);
+        this.GetObjectData(info, context);
     }
 
     [HideFromJava]

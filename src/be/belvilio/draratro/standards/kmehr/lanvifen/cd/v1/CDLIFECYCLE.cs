@@ -140,7 +140,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[HideFromJava]
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.writeObject(this, info);
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) { GetObjectData(p0, p1); }
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) { GetObjectData(info, context); }
 		[HideFromJava]
 		protected CDLIFECYCLE(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}

@@ -113,9 +113,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             #pragma warning restore 612, 618
         }
         
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         [IKVM.Attributes.HideFromJava]

@@ -97,9 +97,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
-        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         [global::IKVM.Attributes.HideFromJava]

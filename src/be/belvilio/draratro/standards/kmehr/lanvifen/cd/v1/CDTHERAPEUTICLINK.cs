@@ -110,7 +110,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[HideFromJava]
         [SecurityCritical]
         protected virtual void GetObjectData(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.writeObject(this, i);
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) => GetObjectData(p0, p1);
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) => GetObjectData(info, context);
 
         [HideFromJava]
         protected CDTHERAPEUTICLINK(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.readObject(this, i);

@@ -112,9 +112,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             ikvm.@internal.Serialization.writeObject(this, i);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
 
         [HideFromJava]

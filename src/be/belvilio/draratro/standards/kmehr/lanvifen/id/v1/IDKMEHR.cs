@@ -94,9 +94,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
             ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
         [HideFromJava]

@@ -40,9 +40,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             global::ikvm.@internal.Serialization.writeObject(this, i);
         }
         
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         [global::IKVM.Attributes.HideFromJava]

@@ -92,19 +92,19 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
         }
 
         [HideFromJava]
-        protected IncapacityType([In] SerializationInfo obj0, [In] StreamingContext obj1)
+        protected IncapacityType([In] SerializationInfo info, [In] StreamingContext context)
             : this() {
-            Serialization.readObject(this, obj0);
+            Serialization.readObject(this, info);
         }
 
         [SecurityCritical]
         [HideFromJava]
-        protected virtual void GetObjectData([In] SerializationInfo obj0, [In] StreamingContext obj1) {
-            Serialization.writeObject(this, obj0);
+        protected virtual void GetObjectData([In] SerializationInfo info, [In] StreamingContext context) {
+            Serialization.writeObject(this, info);
         }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData([In] SerializationInfo obj0, [In] StreamingContext obj1) {
-            this.GetObjectData(obj0, obj1);
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData([In] SerializationInfo info, [In] StreamingContext context) {
+            this.GetObjectData(info, context);
         }
     }
 }

@@ -169,9 +169,9 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 			Serialization.writeObject(this, i);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]

@@ -81,8 +81,8 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
             Serialization.writeObject((object) this, i);
         }
 
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) {
-            GetObjectData(p0, p1);
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+            GetObjectData(info, context);
         }
 
         [HideFromJava]

@@ -66,7 +66,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			while (index < length)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDACCESSRIGHTschemes item = array[index];
-				if (global::java.lang.String.instancehelper_equals(item.xmlValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(item.xmlValue, v))
 				{
 					return item;
 				}

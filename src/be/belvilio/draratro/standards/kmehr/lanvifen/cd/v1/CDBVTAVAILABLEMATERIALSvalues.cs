@@ -90,7 +90,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[global::IKVM.Attributes.LineNumberTable(39)]
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTAVAILABLEMATERIALSvalues valueOf(string name)
 		{
-			return (global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTAVAILABLEMATERIALSvalues)java.lang.Enum.valueOf((java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTAVAILABLEMATERIALSvalues>.Value, name);
+			return (global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTAVAILABLEMATERIALSvalues)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTAVAILABLEMATERIALSvalues>.Value, name);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(72)]

@@ -58,7 +58,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[global::IKVM.Attributes.LineNumberTable(31)]
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTCONSERVATIONDELAYvalues valueOf(string name)
 		{
-			return (global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTCONSERVATIONDELAYvalues)java.lang.Enum.valueOf((java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTCONSERVATIONDELAYvalues>.Value, name);
+			return (global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTCONSERVATIONDELAYvalues)java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDBVTCONSERVATIONDELAYvalues>.Value, name);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(48)]

@@ -48,7 +48,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             for (int index = 0; index < length; ++index)
             {
                 CDBVTCONSERVATIONMODEvalues item = all[index];
-                if (java.lang.String.instancehelper_equals(item.code, (object)v))
+                if (java.lang.String.instancehelper_equals(item.code, v))
                     return item;
             }
             string message = v;

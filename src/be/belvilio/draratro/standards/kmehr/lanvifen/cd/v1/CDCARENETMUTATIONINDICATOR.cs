@@ -36,7 +36,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 				159, 118, 162, 108, 135})]
 		public virtual string getS()
 		{
-			if ((object) this.s == null)
+			if (this.s == null)
 				 return "CD-CARENET-MUTATION-INDICATOR";
 			
 			return this.s;
@@ -90,7 +90,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 				159, 99, 162, 108, 135})]
 		public virtual string getL()
 		{
-			if ((object) this.l == null)
+			if (this.l == null)
 				 return "en";
 			
 			return this.l;
@@ -115,7 +115,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object)(this), (global::System.Runtime.Serialization.SerializationInfo)i);
+			global::ikvm.@internal.Serialization.writeObject(this, i);
 		}
 		
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -126,7 +126,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		protected CDCARENETMUTATIONINDICATOR(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.readObject((object)(this), (global::System.Runtime.Serialization.SerializationInfo)i);
+			global::ikvm.@internal.Serialization.readObject(this, i);
 		}
 	}
 }

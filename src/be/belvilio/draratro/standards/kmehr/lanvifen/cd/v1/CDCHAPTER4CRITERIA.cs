@@ -49,7 +49,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[LineNumberTable(new byte[]{159, 118, 162, 108, 135})]
 		public virtual string getS()
 		{
-			if ((object)s == null)
+			if (s == null)
 			{
 				return "CD-CHAPTER4CRITERIA";
 			}
@@ -89,7 +89,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[LineNumberTable(new byte[]{159, 99, 162, 108, 135})]
 		public virtual string getL()
 		{
-			if ((object)l == null)
+			if (l == null)
 			{
 				return "en";
 			}
@@ -112,7 +112,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.writeObject((object)this, i);
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.writeObject(this, i);
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
@@ -120,7 +120,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		}
 
 		[HideFromJava]
-		protected CDCHAPTER4CRITERIA(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.readObject((object)this, i);
+		protected CDCHAPTER4CRITERIA(SerializationInfo i, StreamingContext v) => ikvm.@internal.Serialization.readObject(this, i);
 	}
 
 }

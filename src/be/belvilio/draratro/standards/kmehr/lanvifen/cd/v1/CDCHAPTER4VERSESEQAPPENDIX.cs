@@ -76,11 +76,11 @@ public class CDCHAPTER4VERSESEQAPPENDIX : global::java.io.Serializable.__Interfa
 
     [global::IKVM.Attributes.HideFromJava]
     [global::System.Security.SecurityCritical]
-    protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.writeObject((object)this, i);
+    protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.writeObject(this, i);
 
 
     [global::IKVM.Attributes.HideFromJava]
-    protected CDCHAPTER4VERSESEQAPPENDIX(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.readObject((object)this, i);
+    protected CDCHAPTER4VERSESEQAPPENDIX(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.readObject(this, i);
 
 
     private const long serialVersionUID = 1L;

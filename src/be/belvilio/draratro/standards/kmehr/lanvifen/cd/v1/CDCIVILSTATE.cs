@@ -86,11 +86,11 @@ public class CDCIVILSTATE : global::java.io.Serializable.__Interface, global::Sy
 
     [global::IKVM.Attributes.HideFromJava]
     [global::System.Security.SecurityCritical]
-    protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.writeObject((object)this, i);
+    protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.writeObject(this, i);
 
 
     [global::IKVM.Attributes.HideFromJava]
-    protected CDCIVILSTATE(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.readObject((object)this, i);
+    protected CDCIVILSTATE(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) => global::ikvm.@internal.Serialization.readObject(this, i);
 
 
     private const long serialVersionUID = 1L;

@@ -48,7 +48,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual string getS()
 		{
-			if ((object)this.s == null)
+			if (this.s == null)
 			{
 				return "CD-CURRENCY";
 			}
@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual string getL()
 		{
-			if ((object)this.l == null)
+			if (this.l == null)
 			{
 				return "en";
 			}

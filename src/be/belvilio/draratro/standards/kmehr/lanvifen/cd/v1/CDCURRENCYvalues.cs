@@ -31,7 +31,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			: base(str, i)
 		{
 			this.enumValue = value;
-			global::System.GC.KeepAlive((object)this);
+			global::System.GC.KeepAlive(this);
 		}
 
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCURRENCYvalues valueOf(string name)
@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int i = 0; i < num; i++)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDCURRENCYvalues cdcurrencyvalues = array[i];
-				if (global::java.lang.String.instancehelper_equals(cdcurrencyvalues.enumValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(cdcurrencyvalues.enumValue, v))
 				{
 					return cdcurrencyvalues;
 				}

@@ -46,7 +46,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual string getS()
 		{
-			if ((object)this.s == null)
+			if (this.s == null)
 			{
 				return "CD-DAYPERIOD";
 			}
@@ -80,7 +80,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual string getL()
 		{
-			if ((object)this.l == null)
+			if (this.l == null)
 			{
 				return "en";
 			}

@@ -101,7 +101,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 					throw new IllegalArgumentException(v);
 				}
 				CDEBIRTHPREGNANCYORIGINvalues candidate = all[index];
-				if (((object)candidate.enumValue).Equals(v))
+				if (candidate.enumValue.Equals(v))
 				{
 					break;
 				}

@@ -101,13 +101,13 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, i);
+			ikvm.@internal.Serialization.writeObject(this, i);
 		}
 
 		[HideFromJava]
 		protected CDEBIRTHSPECIALVALUES(SerializationInfo i, StreamingContext v)
 		{
-			ikvm.@internal.Serialization.readObject((object)this, i);
+			ikvm.@internal.Serialization.readObject(this, i);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 					throw new IllegalArgumentException(v);
 				}
 				CDEBIRTHSPECIALVALUESvalues candidate = all[index];
-				if (((object)candidate.enumValue).Equals(v))
+				if (candidate.enumValue.Equals(v))
 				{
 					break;
 				}

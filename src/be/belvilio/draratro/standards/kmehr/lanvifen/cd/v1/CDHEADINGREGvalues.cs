@@ -129,7 +129,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             for (int index = 0; index < length; ++index)
             {
                 CDHEADINGREGvalues cdheadingREGvalues = cdheadingREGvaluesArray[index];
-                if (java.lang.String.instancehelper_equals(cdheadingREGvalues.code, (object)v))
+                if (java.lang.String.instancehelper_equals(cdheadingREGvalues.code, v))
                     return cdheadingREGvalues;
             }
             string message = v;

@@ -71,7 +71,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             for (int index = 0; index < length; ++index)
             {
                 CDHEADINGschemes cdheadingSchemes = cdheadingSchemesArray[index];
-                if (java.lang.String.instancehelper_equals(cdheadingSchemes.code, (object)v))
+                if (java.lang.String.instancehelper_equals(cdheadingSchemes.code, v))
                     return cdheadingSchemes;
             }
             string message = v;

@@ -49,7 +49,7 @@ public class CDINCAPACITYREASON : global::java.lang.Object, global::java.io.Seri
     [LineNumberTable(new byte[] { 159, 118, 162, 108, 135 })]
     public virtual string getS()
     {
-        if ((object)s == null)
+        if (s == null)
         {
             return "CD-INCAPACITYREASON";
         }
@@ -89,7 +89,7 @@ public class CDINCAPACITYREASON : global::java.lang.Object, global::java.io.Seri
     [LineNumberTable(new byte[] { 159, 99, 162, 108, 135 })]
     public virtual string getL()
     {
-        if ((object)l == null)
+        if (l == null)
         {
             return "en";
         }

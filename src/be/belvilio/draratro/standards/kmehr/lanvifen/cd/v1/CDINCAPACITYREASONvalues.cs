@@ -26,7 +26,7 @@ public sealed class CDINCAPACITYREASONvalues : java.lang.Enum
     [LineNumberTable(new byte[] { 159, 126, 162, 107, 104 })]
     private CDINCAPACITYREASONvalues(string str, int i, string v) : base(str, i) {
         xmlValue = v;
-        System.GC.KeepAlive((object)this);
+        System.GC.KeepAlive(this);
     }
 
     #endregion
@@ -35,7 +35,7 @@ public sealed class CDINCAPACITYREASONvalues : java.lang.Enum
 
     [LineNumberTable(39)]
     public static CDINCAPACITYREASONvalues valueOf(string name) {
-        return (CDINCAPACITYREASONvalues)(object)java.lang.Enum.valueOf((java.lang.Class)(object)ClassLiteral<CDINCAPACITYREASONvalues>.Value, name);
+        return (CDINCAPACITYREASONvalues)java.lang.Enum.valueOf(ClassLiteral<CDINCAPACITYREASONvalues>.Value, name);
     }
 
     [LineNumberTable(39)]

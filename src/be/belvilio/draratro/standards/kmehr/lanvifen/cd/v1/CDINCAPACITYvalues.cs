@@ -26,7 +26,7 @@ public sealed class CDINCAPACITYvalues : java.lang.Enum
     [Signature("(Ljava/lang/String;)V")]
     private CDINCAPACITYvalues(string str, int i, string v) : base(str, i) {
         xmlValue = v;
-        System.GC.KeepAlive((object)this);
+        System.GC.KeepAlive(this);
     }
 
     #endregion

@@ -62,7 +62,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             for (int j = 0; j < count; j++)
             {
                 CDMICROORGANISMvalues candidate = all[j];
-                if (global::java.lang.@String.instancehelper_equals(candidate.stringValue, (object)v))
+                if (global::java.lang.@String.instancehelper_equals(candidate.stringValue, v))
                 {
                     return candidate;
                 }

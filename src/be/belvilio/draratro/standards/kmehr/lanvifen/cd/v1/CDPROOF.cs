@@ -78,7 +78,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         }
         public virtual string getL()
         {
-            if ((object)l == null)
+            if (l == null)
             {
                 return "en";
             }

@@ -44,7 +44,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         }
         public virtual string getS()
         {
-            if ((object)s == null)
+            if (s == null)
             {
                 return "CD-QUANTITYPREFIX";
             }
@@ -73,7 +73,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         }
         public virtual string getL()
         {
-            if ((object)l == null)
+            if (l == null)
             {
                 return "en";
             }

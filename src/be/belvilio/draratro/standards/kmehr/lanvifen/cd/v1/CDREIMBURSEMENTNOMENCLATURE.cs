@@ -40,7 +40,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual global::System.String getS()
 		{
-			if ((object)s == null)
+			if (s == null)
 			{
 				return "CD-REIMBURSEMENT-NOMENCLATURE";
 			}
@@ -84,7 +84,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual global::System.String getL()
 		{
-			if ((object)l == null)
+			if (l == null)
 			{
 				return "en";
 			}

@@ -69,7 +69,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int index = 0; index < count; ++index)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDREVCOMPONENTvalues candidate = all[index];
-				if ((!global::java.lang.String.instancehelper_equals(candidate.enumValue, (object)v)))
+				if ((!global::java.lang.String.instancehelper_equals(candidate.enumValue, v)))
 				{
 					continue;
 				}

@@ -68,7 +68,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		public virtual global::System.String getL()
 		{
-			if ((object)l == null)
+			if (l == null)
 			{
 				return "en";
 			}

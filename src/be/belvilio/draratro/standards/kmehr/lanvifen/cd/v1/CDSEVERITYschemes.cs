@@ -67,7 +67,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int j = 0; j < count; j++)
 			{
 				CDSEVERITYschemes cdseVerityschemes = all[j];
-				if (java.lang.String.instancehelper_equals(cdseVerityschemes._value, (object)@value))
+				if (java.lang.String.instancehelper_equals(cdseVerityschemes._value, @value))
 				{
 					return cdseVerityschemes;
 				}

@@ -111,7 +111,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int j = 0; j < count; j++)
 			{
 				CDSEVERITYvalues cdseVerityvalues = all[j];
-				if (java.lang.String.instancehelper_equals(cdseVerityvalues._value, (object)@value))
+				if (java.lang.String.instancehelper_equals(cdseVerityvalues._value, @value))
 				{
 					return cdseVerityvalues;
 				}

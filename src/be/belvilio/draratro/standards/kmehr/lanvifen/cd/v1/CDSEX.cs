@@ -121,7 +121,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, info);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -132,7 +132,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[HideFromJava]
 		protected CDSEX(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object)this, info);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

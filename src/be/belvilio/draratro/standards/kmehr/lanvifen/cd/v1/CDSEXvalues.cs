@@ -79,7 +79,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int j = 0; j < count; j++)
 			{
 				CDSEXvalues cdseXvalues = all[j];
-				if (java.lang.String.instancehelper_equals(cdseXvalues._value, (object)@value))
+				if (java.lang.String.instancehelper_equals(cdseXvalues._value, @value))
 				{
 					return cdseXvalues;
 				}

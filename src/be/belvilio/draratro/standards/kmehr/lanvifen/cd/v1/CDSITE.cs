@@ -112,7 +112,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		[HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext c) => global::ikvm.@internal.Serialization.writeObject((object)this, i);
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext c) => global::ikvm.@internal.Serialization.writeObject(this, i);
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
@@ -121,6 +121,6 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 
 		[HideFromJava]
 		protected CDSITE(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext c)
-		=> global::ikvm.@internal.Serialization.readObject((object)this, i);
+		=> global::ikvm.@internal.Serialization.readObject(this, i);
 	}
 }

@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int index = 0, length = all.Length; index < length; index = index + 1)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDSTENTBRIDGETYPEvalues c = all[index];
-				if (global::java.lang.String.instancehelper_equals(c.xmlValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(c.xmlValue, v))
 				{
 					return c;
 				}

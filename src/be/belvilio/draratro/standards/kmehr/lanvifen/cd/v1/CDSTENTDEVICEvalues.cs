@@ -94,7 +94,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			for (int i = 0; i < num; i++)
 			{
 				CDSTENTDEVICEvalues candidate = array[i];
-				if (global::java.lang.String.instancehelper_equals(candidate.enumValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(candidate.enumValue, v))
 				{
 					return candidate;
 				}

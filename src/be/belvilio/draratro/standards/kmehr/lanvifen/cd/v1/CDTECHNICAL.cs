@@ -119,7 +119,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.writeObject((object) this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, i);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -130,7 +130,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 		[HideFromJava]
 		protected CDTECHNICAL(SerializationInfo i, StreamingContext v)
 		{
-			global::ikvm.@internal.Serialization.readObject((object) this, i);
+			global::ikvm.@internal.Serialization.readObject(this, i);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			: base(name, ordinal)
 		{
 			xmlValue = value;
-			GC.KeepAlive((object) this);
+			GC.KeepAlive(this);
 		}
 
 		[LineNumberTable(30)]

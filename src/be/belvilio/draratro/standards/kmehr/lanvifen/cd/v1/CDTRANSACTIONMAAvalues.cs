@@ -152,7 +152,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 				if (index >= count)
 					break;
 				var candidate = all[index];
-				if (java.lang.String.instancehelper_equals(candidate.valueText, (object)v))
+				if (java.lang.String.instancehelper_equals(candidate.valueText, v))
 					return candidate;
 				index++;
 			}

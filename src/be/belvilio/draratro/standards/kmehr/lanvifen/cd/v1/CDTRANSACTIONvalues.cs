@@ -466,7 +466,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         [IKVM.Attributes.LineNumberTableAttribute(80)]
         public static be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues valueOf(string name)
         {
-            return ((be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues)(object)global::java.lang.Enum.valueOf(((global::java.lang.Class)(object)IKVM.Runtime.ClassLiteral<be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues>.Value), name));
+            return ((be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues)global::java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues>.Value, name));
         }
         
         [IKVM.Attributes.LineNumberTableAttribute(195)]
@@ -491,7 +491,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
             for (int i = 0; i < length; i++)
             {
                 be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDTRANSACTIONvalues candidate = candidates[i];
-                if (global::java.lang.String.instancehelper_equals(candidate.xmlValue, ((object)v)))
+                if (global::java.lang.String.instancehelper_equals(candidate.xmlValue, v))
                 {
                     return candidate;
                 }

@@ -111,13 +111,13 @@ public class CDVACCINE : java.lang.Object, Serializable.__Interface, ISerializab
     [HideFromJava]
     protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.writeObject((object)this, info);
+        ikvm.@internal.Serialization.writeObject(this, info);
     }
 
     [HideFromJava]
     protected CDVACCINE(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.readObject((object)this, info);
+        ikvm.@internal.Serialization.readObject(this, info);
     }
 
     void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

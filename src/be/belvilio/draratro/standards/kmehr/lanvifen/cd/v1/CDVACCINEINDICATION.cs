@@ -111,13 +111,13 @@ public class CDVACCINEINDICATION : java.lang.Object, ISerializable, Serializable
     [SecurityCritical]
     protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.writeObject((object)this, info);
+        ikvm.@internal.Serialization.writeObject(this, info);
     }
 
     [HideFromJava]
     protected CDVACCINEINDICATION(SerializationInfo info, StreamingContext context)
     {
-        ikvm.@internal.Serialization.readObject((object)this, info);
+        ikvm.@internal.Serialization.readObject(this, info);
     }
 
     void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         [LineNumberTable(new byte[] { 159, 118, 162, 108, 135 })]
         public virtual string getS()
         {
-            if ((object)s == null)
+            if (s == null)
             {
                 return "ICD";
             }
@@ -92,7 +92,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         [LineNumberTable(new byte[] { 159, 99, 162, 108, 135 })]
         public virtual string getL()
         {
-            if ((object)l == null)
+            if (l == null)
             {
                 return "en";
             }

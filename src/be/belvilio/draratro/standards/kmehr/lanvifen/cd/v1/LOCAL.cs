@@ -56,7 +56,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         [LineNumberTable(new byte[] { 159, 117, 130, 108, 135 })]
         public virtual string getS()
         {
-            if ((object)s == null)
+            if (s == null)
             {
                 return "LOCAL";
             }

@@ -43,7 +43,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 		[global::IKVM.Attributes.LineNumberTable(33)]
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes valueOf(string name)
 		{
-			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes>.Value, name));
+			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes>.Value, name));
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(53)]
@@ -61,7 +61,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 			while (i < num)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDKMEHRschemes all = array[i];
-				if (global::java.lang.String.instancehelper_equals(all.schemeValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(all.schemeValue, v))
 				{
 					return all;
 				}

@@ -45,7 +45,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 		[global::IKVM.Attributes.LineNumberTable(34)]
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes valueOf(string name)
 		{
-			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes>.Value, name));
+			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes>.Value, name));
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(55)]
@@ -63,7 +63,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 			while (i < num)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPATIENTschemes all = array[i];
-				if (global::java.lang.String.instancehelper_equals(all.schemeValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(all.schemeValue, v))
 				{
 					return all;
 				}

@@ -35,7 +35,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 		[global::IKVM.Attributes.LineNumberTable(30)]
 		public static global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes valueOf(string name)
 		{
-			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes>.Value, name));
+			return ((global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes>.Value, name));
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(45)]
@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.id.v1
 			while (i < num)
 			{
 				global::be.belvilio.draratro.standards.kmehr.lanvifen.id.v1.IDPROFESSIONschemes all = array[i];
-				if (global::java.lang.String.instancehelper_equals(all.schemeValue, (object)v))
+				if (global::java.lang.String.instancehelper_equals(all.schemeValue, v))
 				{
 					return all;
 				}

@@ -91,13 +91,13 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
 		[SecurityCritical]
 		protected virtual void GetObjectData(SerializationInfo i, StreamingContext l)
 		{
-			global::ikvm.@internal.Serialization.writeObject(((object)(this)), i);
+			global::ikvm.@internal.Serialization.writeObject(this, i);
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]
 		protected CompoundType(SerializationInfo i, StreamingContext l)
 		{
-			global::ikvm.@internal.Serialization.readObject(((object)(this)), i);
+			global::ikvm.@internal.Serialization.readObject(this, i);
 		}
 		
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

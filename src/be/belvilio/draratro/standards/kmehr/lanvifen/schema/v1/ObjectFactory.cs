@@ -309,17 +309,17 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             Name = "Signature",
             Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(804)]
-        public virtual JAXBElement createKmehrmessageSignature(Signature value) => new JAXBElement(_KmehrmessageSignature_QNAME, ClassLiteral<Signature>.Value, ClassLiteral<Kmehrmessage>.Value, (object)value);
+        public virtual JAXBElement createKmehrmessageSignature(Signature value) => new JAXBElement(_KmehrmessageSignature_QNAME, ClassLiteral<Signature>.Value, ClassLiteral<Kmehrmessage>.Value, value);
 
         [Signature("(Ljava/math/BigInteger;)Ljavax/xml/bind/JAXBElement<Ljava/math/BigInteger;>;")]
         [XmlElementDecl(Scope = typeof(Regimen), Name = "daynumber", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(817)]
-        public virtual JAXBElement createRegimenDaynumber(BigInteger value) => new JAXBElement(_RegimenDaynumber_QNAME, ClassLiteral<BigInteger>.Value, ClassLiteral<Regimen>.Value, (object)value);
+        public virtual JAXBElement createRegimenDaynumber(BigInteger value) => new JAXBElement(_RegimenDaynumber_QNAME, ClassLiteral<BigInteger>.Value, ClassLiteral<Regimen>.Value, value);
 
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/AdministrationquantityType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/AdministrationquantityType;>;")]
         [XmlElementDecl(Scope = typeof(Regimen), Name = "quantity", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(830)]
-        public virtual JAXBElement createRegimenQuantity(AdministrationquantityType value) => new JAXBElement(_RegimenQuantity_QNAME, ClassLiteral<AdministrationquantityType>.Value, ClassLiteral<Regimen>.Value, (object)value);
+        public virtual JAXBElement createRegimenQuantity(AdministrationquantityType value) => new JAXBElement(_RegimenQuantity_QNAME, ClassLiteral<AdministrationquantityType>.Value, ClassLiteral<Regimen>.Value, value);
 
         [LineNumberTable(844)]
         [Signature("(Lorg/joda/time/DateTime;)Ljavax/xml/bind/JAXBElement<Lorg/joda/time/DateTime;>;")]
@@ -328,7 +328,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             Name = "date",
             Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [XmlJavaTypeAdapter(typeof(XmlDateNoTzAdapter))]
-        public virtual JAXBElement createRegimenDate(DateTime value) => new JAXBElement(_RegimenDate_QNAME, ClassLiteral<DateTime>.Value, ClassLiteral<Regimen>.Value, (object)value);
+        public virtual JAXBElement createRegimenDate(DateTime value) => new JAXBElement(_RegimenDate_QNAME, ClassLiteral<DateTime>.Value, ClassLiteral<Regimen>.Value, value);
 
         [XmlElementDecl(
             Scope = typeof(Regimen),
@@ -336,7 +336,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/Weekday;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/Weekday;>;")]
         [LineNumberTable(857)]
-        public virtual JAXBElement createRegimenWeekday(Weekday value) => new JAXBElement(_RegimenWeekday_QNAME, ClassLiteral<Weekday>.Value, ClassLiteral<Regimen>.Value, (object)value);
+        public virtual JAXBElement createRegimenWeekday(Weekday value) => new JAXBElement(_RegimenWeekday_QNAME, ClassLiteral<Weekday>.Value, ClassLiteral<Regimen>.Value, value);
 
         [XmlElementDecl(
             Scope = typeof(Regimen),
@@ -344,22 +344,22 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(870)]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/Daytime;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/Daytime;>;")]
-        public virtual JAXBElement createRegimenDaytime(Daytime value) => new JAXBElement(_RegimenDaytime_QNAME, ClassLiteral<Daytime>.Value, ClassLiteral<Regimen>.Value, (object)value);
+        public virtual JAXBElement createRegimenDaytime(Daytime value) => new JAXBElement(_RegimenDaytime_QNAME, ClassLiteral<Daytime>.Value, ClassLiteral<Regimen>.Value, value);
 
         [XmlElementDecl(Scope = typeof(CompoundprescriptionType), Name = "compound", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(883)]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/CompoundType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/CompoundType;>;")]
-        public virtual JAXBElement createCompoundprescriptionTypeCompound(CompoundType value) => new JAXBElement(_CompoundprescriptionTypeCompound_QNAME, ClassLiteral<CompoundType>.Value, ClassLiteral<CompoundprescriptionType>.Value, (object)value);
+        public virtual JAXBElement createCompoundprescriptionTypeCompound(CompoundType value) => new JAXBElement(_CompoundprescriptionTypeCompound_QNAME, ClassLiteral<CompoundType>.Value, ClassLiteral<CompoundprescriptionType>.Value, value);
 
         [XmlElementDecl(Scope = typeof(CompoundprescriptionType), Name = "formularyreference", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/FormularyreferenceType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/FormularyreferenceType;>;")]
         [LineNumberTable(896)]
-        public virtual JAXBElement createCompoundprescriptionTypeFormularyreference(FormularyreferenceType value) => new JAXBElement(_CompoundprescriptionTypeFormularyreference_QNAME, ClassLiteral<FormularyreferenceType>.Value, ClassLiteral<CompoundprescriptionType>.Value, (object)value);
+        public virtual JAXBElement createCompoundprescriptionTypeFormularyreference(FormularyreferenceType value) => new JAXBElement(_CompoundprescriptionTypeFormularyreference_QNAME, ClassLiteral<FormularyreferenceType>.Value, ClassLiteral<CompoundprescriptionType>.Value, value);
 
         [XmlElementDecl(Scope = typeof(CompoundprescriptionType), Name = "magistraltext", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/dt/v1/TextType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/dt/v1/TextType;>;")]
         [LineNumberTable(909)]
-        public virtual JAXBElement createCompoundprescriptionTypeMagistraltext(TextType value) => new JAXBElement(_CompoundprescriptionTypeMagistraltext_QNAME, ClassLiteral<TextType>.Value, ClassLiteral<CompoundprescriptionType>.Value, (object)value);
+        public virtual JAXBElement createCompoundprescriptionTypeMagistraltext(TextType value) => new JAXBElement(_CompoundprescriptionTypeMagistraltext_QNAME, ClassLiteral<TextType>.Value, ClassLiteral<CompoundprescriptionType>.Value, value);
 
         [XmlElementDecl(
             Scope = typeof(CompoundprescriptionType),
@@ -367,12 +367,12 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1
             Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [LineNumberTable(922)]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/GalenicformType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/GalenicformType;>;")]
-        public virtual JAXBElement createCompoundprescriptionTypeGalenicform(GalenicformType value) => new JAXBElement(_CompoundprescriptionTypeGalenicform_QNAME, ClassLiteral<GalenicformType>.Value, ClassLiteral<CompoundprescriptionType>.Value, (object)value);
+        public virtual JAXBElement createCompoundprescriptionTypeGalenicform(GalenicformType value) => new JAXBElement(_CompoundprescriptionTypeGalenicform_QNAME, ClassLiteral<GalenicformType>.Value, ClassLiteral<CompoundprescriptionType>.Value, value);
 
         [XmlElementDecl(Scope = typeof(CompoundprescriptionType), Name = "quantity", Namespace = "http://www.draratro.belvilio.be/standards/kmehr/schema/v1")]
         [Signature("(Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/QuantityType;)Ljavax/xml/bind/JAXBElement<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/QuantityType;>;")]
         [LineNumberTable(935)]
-        public virtual JAXBElement createCompoundprescriptionTypeQuantity(QuantityType value) => new JAXBElement(_RegimenQuantity_QNAME, ClassLiteral<QuantityType>.Value, ClassLiteral<CompoundprescriptionType>.Value, (object)value);
+        public virtual JAXBElement createCompoundprescriptionTypeQuantity(QuantityType value) => new JAXBElement(_RegimenQuantity_QNAME, ClassLiteral<QuantityType>.Value, ClassLiteral<CompoundprescriptionType>.Value, value);
 
         [Modifiers(Modifiers.Private | Modifiers.Final | Modifiers.Static)]
         private static QName _KmehrmessageSignature_QNAME;

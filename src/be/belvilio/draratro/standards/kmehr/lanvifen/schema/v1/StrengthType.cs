@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
         [SecurityCritical]
         [HideFromJava]
         protected virtual void GetObjectData(SerializationInfo i, StreamingContext l) {
-            Serialization.writeObject((object) this, i);
+            Serialization.writeObject(this, i);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
 
         [HideFromJava]
         protected StrengthType(SerializationInfo i, StreamingContext l) {
-            Serialization.readObject((object) this, i);
+            Serialization.readObject(this, i);
         }
     }
 }

@@ -50,7 +50,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
         [HideFromJava]
         [SecurityCritical]
         protected virtual void GetObjectData(SerializationInfo i, StreamingContext l) {
-            Serialization.writeObject((object) this, i);
+            Serialization.writeObject(this, i);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
@@ -59,7 +59,7 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.schema.v1 {
 
         [HideFromJava]
         protected Takes(SerializationInfo i, StreamingContext l) {
-            Serialization.readObject((object) this, i);
+            Serialization.readObject(this, i);
         }
     }
 }

@@ -43,8 +43,7 @@ public class Regimen : java.lang.Object, java.io.Serializable.__Interface, ISeri
 		}), Signature("()Ljava/util/List<Ljavax/xml/bind/JAXBElement<*>;>;")]
 		public virtual List getDaynumbersAndQuantitiesAndDates()
 		{
-			bool flag = this.daynumbersAndQuantitiesAndDates == null;
-			if (flag)
+			if (this.daynumbersAndQuantitiesAndDates == null)
 			{
 				this.daynumbersAndQuantitiesAndDates = new ArrayList();
 			}

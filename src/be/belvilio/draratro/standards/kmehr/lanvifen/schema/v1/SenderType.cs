@@ -30,8 +30,7 @@ public class SenderType : java.lang.Object, java.io.Serializable.__Interface, IS
 		}), Signature("()Ljava/util/List<Lbe/belvilio/draratro/standards/kmehr/lanvifen/schema/v1/HcpartyType;>;")]
 		public virtual List getHcparties()
 		{
-			bool flag = this.hcparties == null;
-			if (flag)
+			if (this.hcparties == null)
 			{
 				this.hcparties = new ArrayList();
 			}

@@ -67,13 +67,13 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
-				CDENCOUNTERSAFETYISSUEvalues cDENCOUNTERSAFETYISSUEvalues = array[i];
-				if (!cDENCOUNTERSAFETYISSUEvalues.stringValue.Equals(v))
+				CDENCOUNTERSAFETYISSUEvalues candidate = array[i];
+				if (!candidate.stringValue.Equals(v))
 				{
 					continue;
 				}
 
-				return cDENCOUNTERSAFETYISSUEvalues;
+				return candidate;
 			}
 
 			string s = v;

@@ -91,13 +91,13 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
-				CDENCOUNTERvalues cDENCOUNTERvalues = array[i];
-				if (!cDENCOUNTERvalues.stringValue.Equals(v))
+				CDENCOUNTERvalues candidate = array[i];
+				if (!candidate.stringValue.Equals(v))
 				{
 					continue;
 				}
 
-				return cDENCOUNTERvalues;
+				return candidate;
 			}
 
 			string s = v;

@@ -124,13 +124,13 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
         [LineNumberTable(new byte[] { 159, 114, 162, 119, 114, 3, 234, 69 })]
         public static CDHEADINGREGvalues fromValue(string v)
         {
-            CDHEADINGREGvalues[] cdheadingREGvaluesArray = CDHEADINGREGvalues.values();
-            int length = cdheadingREGvaluesArray.Length;
+            CDHEADINGREGvalues[] array = CDHEADINGREGvalues.values();
+            int length = array.Length;
             for (int index = 0; index < length; ++index)
             {
-                CDHEADINGREGvalues cdheadingREGvalues = cdheadingREGvaluesArray[index];
-                if (java.lang.String.instancehelper_equals(cdheadingREGvalues.code, v))
-                    return cdheadingREGvalues;
+                CDHEADINGREGvalues candidate = array[index];
+                if (java.lang.String.instancehelper_equals(candidate.code, v))
+                    return candidate;
             }
             string message = v;
             throw new IllegalArgumentException(message);

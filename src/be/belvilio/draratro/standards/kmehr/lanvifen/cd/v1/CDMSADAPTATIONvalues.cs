@@ -65,10 +65,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int i = 0;
 			while (i < num)
 			{
-				CDMSADAPTATIONvalues cDMSADAPTATIONvalues = array[i];
-				if (global::java.lang.String.instancehelper_equals(cDMSADAPTATIONvalues.code, v))
+				CDMSADAPTATIONvalues candidate = array[i];
+				if (global::java.lang.String.instancehelper_equals(candidate.code, v))
 				{
-					return cDMSADAPTATIONvalues;
+					return candidate;
 				}
 				i++;
 			}

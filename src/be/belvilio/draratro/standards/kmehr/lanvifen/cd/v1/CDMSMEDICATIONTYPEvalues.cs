@@ -62,10 +62,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int i = 0;
 			while (i < num)
 			{
-				CDMSMEDICATIONTYPEvalues cDMSMEDICATIONTYPEvalues = array[i];
-				if (global::java.lang.String.instancehelper_equals(cDMSMEDICATIONTYPEvalues.code, v))
+				CDMSMEDICATIONTYPEvalues candidate = array[i];
+				if (global::java.lang.String.instancehelper_equals(candidate.code, v))
 				{
-					return cDMSMEDICATIONTYPEvalues;
+					return candidate;
 				}
 				i++;
 			}

@@ -54,10 +54,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int num = array.Length;
 			for (int i = 0; i < num; i++)
 			{
-				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLRESvalues cdpatientwillRESvalues = array[i];
-				if (cdpatientwillRESvalues.xmlValue.Equals(v))
+				global::be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1.CDPATIENTWILLRESvalues candidate = array[i];
+				if (candidate.xmlValue.Equals(v))
 				{
-					return cdpatientwillRESvalues;
+					return candidate;
 				}
 			}
 			string str = v;

@@ -66,10 +66,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int count = all.Length;
 			for (int j = 0; j < count; j++)
 			{
-				CDSEVERITYschemes cdseVerityschemes = all[j];
-				if (java.lang.String.instancehelper_equals(cdseVerityschemes._value, @value))
+				CDSEVERITYschemes candidate = all[j];
+				if (java.lang.String.instancehelper_equals(candidate._value, @value))
 				{
-					return cdseVerityschemes;
+					return candidate;
 				}
 			}
 			string @string = @value;

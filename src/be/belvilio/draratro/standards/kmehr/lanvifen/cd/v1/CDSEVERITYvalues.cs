@@ -110,10 +110,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int count = all.Length;
 			for (int j = 0; j < count; j++)
 			{
-				CDSEVERITYvalues cdseVerityvalues = all[j];
-				if (java.lang.String.instancehelper_equals(cdseVerityvalues._value, @value))
+				CDSEVERITYvalues candidate = all[j];
+				if (java.lang.String.instancehelper_equals(candidate._value, @value))
 				{
-					return cdseVerityvalues;
+					return candidate;
 				}
 			}
 			string @string = @value;

@@ -78,10 +78,10 @@ namespace be.belvilio.draratro.standards.kmehr.lanvifen.cd.v1
 			int count = all.Length;
 			for (int j = 0; j < count; j++)
 			{
-				CDSEXvalues cdseXvalues = all[j];
-				if (java.lang.String.instancehelper_equals(cdseXvalues._value, @value))
+				CDSEXvalues candidate = all[j];
+				if (java.lang.String.instancehelper_equals(candidate._value, @value))
 				{
-					return cdseXvalues;
+					return candidate;
 				}
 			}
 			string @string = @value;
